@@ -1,0 +1,241 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Redemption;
+
+[ComImport]
+[Guid("36C0B645-BA39-4915-9A25-C04DBF38A3FD")]
+[ClassInterface(ClassInterfaceType.None)]
+public class RDOCategoryClass : IRDOCategory, RDOCategory
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610743815)]
+    public virtual extern void Delete();
+}
+
+[ComImport]
+[Guid("0B32F99A-18DE-4443-8F81-C2F1F3A87868")]
+[ClassInterface(ClassInterfaceType.None)]
+public class RDOConflictsClass : IRDOConflicts, RDOConflicts, IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610743810)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern RDOConflict Item([In] int Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(-4)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType =
+            "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public virtual extern IEnumerator GetEnumerator();
+}
+
+[ComImport]
+[Guid("55CF8FC9-DD9A-43FC-9777-27BCFEF1BDE5")]
+[ClassInterface(ClassInterfaceType.None)]
+[ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
+public class RDOContactItemClass : IRDOContactItem, RDOContactItem, IRDOMailEvents_Event
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(2)]
+    public virtual extern int GetIDsFromNames([In] [MarshalAs(UnmanagedType.BStr)] string GUID,
+        [In] [MarshalAs(UnmanagedType.Struct)] object ID);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern PropList GetPropList([In] int Flags,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object UseUnicode);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern NamedProperty GetNamesFromIDs(
+        [In] [MarshalAs(UnmanagedType.IUnknown)] object MAPIProp, [In] int PropTag);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(5)]
+    public virtual extern void CopyTo([In] [MarshalAs(UnmanagedType.Struct)] object DestObj);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(6)]
+    public virtual extern void Save();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(70)]
+    public virtual extern void Send();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(71)]
+    public virtual extern void Import([In] [MarshalAs(UnmanagedType.BStr)] string Path,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Type);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(72)]
+    public virtual extern void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] string Path,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Type);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(55)]
+    public virtual extern void Delete([Optional] [In] [MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(68)]
+    public virtual extern RDOMail Move([In] [MarshalAs(UnmanagedType.Interface)] RDOFolder DestFolder);
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(74)]
+    public virtual extern RDOMail Reply();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(75)]
+    public virtual extern RDOMail ReplyAll();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(76)]
+    public virtual extern RDOMail Forward();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(83)]
+    public virtual extern void AbortSubmit();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(84)]
+    public virtual extern void Display([Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Modal,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object ParentWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(85)]
+    public virtual extern void PrintOut([Optional] [In] [MarshalAs(UnmanagedType.Struct)] object ParentWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(86)]
+    public virtual extern void DoAction([In] rdoMessageAction Action,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object ParentWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(87)]
+    public virtual extern void DesignForm([Optional] [In] [MarshalAs(UnmanagedType.Struct)] object ParentWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809507)]
+    public virtual extern void SetProps([In] [MarshalAs(UnmanagedType.Struct)] object PropertyTagsArray,
+        [In] [MarshalAs(UnmanagedType.Struct)] object ValuesArray);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809506)]
+    public virtual extern Array GetProps([In] [MarshalAs(UnmanagedType.Struct)] object Tags);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809505)]
+    public virtual extern void CreateConversationIndex([In] [MarshalAs(UnmanagedType.Interface)] RDOMail ParentMessage,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object SubjectPrefix);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809498)]
+    public virtual extern void MarkRead([In] bool SuppressReceipt);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610875104)]
+    public virtual extern void AddPicture([In] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610875105)]
+    public virtual extern RDOMail ForwardAsVCard();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610875106)]
+    public virtual extern void RemovePicture();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610875112)]
+    public virtual extern void AddBusinessCardLogoPicture([In] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610875114)]
+    public virtual extern void ResetBusinessCard();
+}
+
+[ComImport]
+[Guid("D24E50D7-8945-409E-954D-F15793F13F8C")]
+[ClassInterface(ClassInterfaceType.None)]
+public class RDOCredentialsClass : IRDOCredentials, RDOCredentials
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610743808)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern RDOCredential Add([In] [MarshalAs(UnmanagedType.BStr)] string ServerName,
+        [In] [MarshalAs(UnmanagedType.BStr)] string UserName, [In] [MarshalAs(UnmanagedType.BStr)] string Password,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object CredentialType,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object CredentialPersist);
+}
+
+[ComImport]
+[Guid("004C5EDB-95BF-4FCB-BDA7-820A2D45787D")]
+[ClassInterface(ClassInterfaceType.None)]
+[ComSourceInterfaces("Redemption.IRDOFoldersEvents\0\0")]
+public class RDODeletedFoldersClass : IRDODeletedFolders, RDODeletedFolders, IRDOFoldersEvents_Event
+{
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern RDOFolder Add([In] [MarshalAs(UnmanagedType.BStr)] string Name,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Type);
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(5)]
+    public virtual extern RDOFolder GetFirst();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(6)]
+    public virtual extern RDOFolder GetLast();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(7)]
+    public virtual extern RDOFolder GetNext();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(8)]
+    public virtual extern RDOFolder GetPrevious();
+
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(9)]
+    public virtual extern RDOFolder Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(11)]
+    public virtual extern void Remove([In] int Index);
+
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType =
+            "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+    [DispId(-4)]
+    public virtual extern IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(10)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern RDOSearchFolder AddSearchFolder([In] [MarshalAs(UnmanagedType.BStr)] string Name,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Type);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809344)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern RDOFolder Restore([In] [MarshalAs(UnmanagedType.Struct)] object Index,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object DestinationFolder,
+        [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object Move);
+}

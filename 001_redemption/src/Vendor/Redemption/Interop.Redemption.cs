@@ -1,0 +1,325 @@
+namespace Redemption
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Collections;
+    
+    
+    [TypeLibType(((short)(2)))]
+    [Guid("343CD7FE-4D83-4454-93C1-2154A8054D10")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
+    [ComImport()]
+    public class RDODocumentItemClass : IRDODocumentItem, RDODocumentItem, IRDOMailEvents_Event {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(2)))]
+        public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(4)))]
+        public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] object UseUnicode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(1)))]
+        public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(5)))]
+        public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(6)))]
+        public virtual extern void Save();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(70)))]
+        public virtual extern void Send();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(71)))]
+        public virtual extern void Import([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(72)))]
+        public virtual extern void SaveAs([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(55)))]
+        public virtual extern void Delete([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object DeleteFlags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(68)))]
+        public virtual extern RDOMail Move([MarshalAs(UnmanagedType.Interface)] [In()] RDOFolder DestFolder);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(74)))]
+        public virtual extern RDOMail Reply();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(75)))]
+        public virtual extern RDOMail ReplyAll();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(76)))]
+        public virtual extern RDOMail Forward();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(83)))]
+        public virtual extern void AbortSubmit();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(84)))]
+        public virtual extern void Display([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Modal, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(85)))]
+        public virtual extern void PrintOut([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(86)))]
+        public virtual extern void DoAction([In()] rdoMessageAction Action, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(87)))]
+        public virtual extern void DesignForm([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809507)))]
+        public virtual extern void SetProps([MarshalAs(UnmanagedType.Struct)] [In()] object PropertyTagsArray, [MarshalAs(UnmanagedType.Struct)] [In()] object ValuesArray);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809506)))]
+        public virtual extern System.Array GetProps([MarshalAs(UnmanagedType.Struct)] [In()] object Tags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809505)))]
+        public virtual extern void CreateConversationIndex([MarshalAs(UnmanagedType.Interface)] [In()] RDOMail ParentMessage, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object SubjectPrefix);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809498)))]
+        public virtual extern void MarkRead([In()] bool SuppressReceipt);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610874880)))]
+        public virtual extern void SetDocument([MarshalAs(UnmanagedType.BStr)] [In()] string FileName);
+    }
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("B2F24954-1B0C-4289-8C41-1791B895C4F2")]
+    [ComImport()]
+    public class RDOEASAccountClass : IRDOEASAccount, RDOEASAccount {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(12)))]
+        public virtual extern void Delete();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(14)))]
+        public virtual extern void Save();
+        
+        [TypeLibFunc(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(19)))]
+        public virtual extern void _ReservedMethod3();
+        
+        [TypeLibFunc(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(20)))]
+        public virtual extern void _ReservedMethod4();
+        
+        [TypeLibFunc(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(21)))]
+        public virtual extern void _ReservedMethod5();
+    }
+    
+    [Guid("FBFF4C6D-C54E-40F0-B3B5-D51FEDAE116D")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("Redemption.IRDOStoreEvents\0\0")]
+    [ComImport()]
+    public class RDOEASStoreClass : IRDOEASStore, RDOEASStore, IRDOStoreEvents_Event {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(2)))]
+        public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(4)))]
+        public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object UseUnicode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(1)))]
+        public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(5)))]
+        public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(6)))]
+        public virtual extern void Save();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(105)))]
+        public virtual extern RDOFolder GetDefaultFolder([In()] rdoDefaultFolders FolderType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(106)))]
+        public virtual extern void AbortSubmit([MarshalAs(UnmanagedType.BStr)] [In()] string MessageEntryID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(108)))]
+        public virtual extern bool CompareEntryIDs([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID1, [MarshalAs(UnmanagedType.BStr)] [In()] string EntryID2);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(7)))]
+        public virtual extern RDOMail GetMessageFromID([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Flags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(8)))]
+        public virtual extern RDOFolder GetFolderFromID([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Flags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(11)))]
+        public virtual extern void Remove();
+    }
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("31B0C1F1-DF86-46B6-AF62-B3485B3FD0DA")]
+    [ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
+    [ComImport()]
+    public class RDOEncryptedMessageClass : IRDOEncryptedMessage, RDOEncryptedMessage, IRDOMailEvents_Event {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(2)))]
+        public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(4)))]
+        public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object UseUnicode);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(1)))]
+        public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(5)))]
+        public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(6)))]
+        public virtual extern void Save();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(70)))]
+        public virtual extern void Send();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(71)))]
+        public virtual extern void Import([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(72)))]
+        public virtual extern void SaveAs([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(55)))]
+        public virtual extern void Delete([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object DeleteFlags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(68)))]
+        public virtual extern RDOMail Move([MarshalAs(UnmanagedType.Interface)] [In()] RDOFolder DestFolder);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(74)))]
+        public virtual extern RDOMail Reply();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(75)))]
+        public virtual extern RDOMail ReplyAll();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(76)))]
+        public virtual extern RDOMail Forward();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(83)))]
+        public virtual extern void AbortSubmit();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(84)))]
+        public virtual extern void Display([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Modal, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(85)))]
+        public virtual extern void PrintOut([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(86)))]
+        public virtual extern void DoAction([In()] rdoMessageAction Action, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(87)))]
+        public virtual extern void DesignForm([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809507)))]
+        public virtual extern void SetProps([MarshalAs(UnmanagedType.Struct)] [In()] object PropertyTagsArray, [MarshalAs(UnmanagedType.Struct)] [In()] object ValuesArray);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809506)))]
+        public virtual extern System.Array GetProps([MarshalAs(UnmanagedType.Struct)] [In()] object Tags);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809505)))]
+        public virtual extern void CreateConversationIndex([MarshalAs(UnmanagedType.Interface)] [In()] RDOMail ParentMessage, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object SubjectPrefix);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610809498)))]
+        public virtual extern void MarkRead([In()] bool SuppressReceipt);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(1610874880)))]
+        public virtual extern RDOMail GetDecryptedMessage();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(((int)(1610874883)))]
+        public virtual extern void ViewCertificate([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWindow);
+    }
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("0D3244E6-1CD9-4DB1-A577-F22E82A1BE35")]
+    [ComImport()]
+    public class RDOExceptionsClass : IRDOExceptions, RDOExceptions, IEnumerable {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(((int)(1610743808)))]
+        public virtual extern RDOException Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(((int)(-4)))]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+}

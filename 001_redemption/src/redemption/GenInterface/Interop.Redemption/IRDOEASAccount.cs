@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Redemption
+{
+    [ComImport]
+    [TypeLibType(4160)]
+    [Guid("964F2360-676D-46B2-9128-AB81D488F273")]
+    public interface IRDOEASAccount : IRDOMAPIAccount
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(12)]
+        void Delete();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14)]
+        void Save();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64)]
+        [DispId(19)]
+        void _ReservedMethod3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64)]
+        [DispId(20)]
+        void _ReservedMethod4();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64)]
+        [DispId(21)]
+        void _ReservedMethod5();
+    }
+}

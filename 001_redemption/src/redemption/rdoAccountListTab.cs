@@ -1,0 +1,8 @@
+namespace Redemption
+{
+    public enum rdoAccountListTab
+    {
+        altEmail,
+        altStores
+    }
+}

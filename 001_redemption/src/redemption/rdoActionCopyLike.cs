@@ -1,0 +1,11 @@
+namespace Redemption
+{
+    public enum rdoActionCopyLike
+    {
+        olReply,
+        olReplyAll,
+        olForward,
+        olReplyFolder,
+        olRespond
+    }
+}

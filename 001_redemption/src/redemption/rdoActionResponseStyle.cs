@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoActionResponseStyle
+    {
+        olOpen,
+        olSend,
+        olPrompt
+    }
+}

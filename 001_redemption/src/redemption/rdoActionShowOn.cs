@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoActionShowOn
+    {
+        olDontShow,
+        olMenu,
+        olMenuAndToolbar
+    }
+}

@@ -1,0 +1,11 @@
+namespace Redemption
+{
+    public enum rdoBusyStatus
+    {
+        olFree,
+        olTentative,
+        olBusy,
+        olOutOfOffice,
+        olWorkingElsewhere
+    }
+}

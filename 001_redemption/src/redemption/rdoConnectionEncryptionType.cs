@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoConnectionEncryptionType
+    {
+        cetNone,
+        cetSSL,
+        cetTLS,
+        cetAuto
+    }
+}

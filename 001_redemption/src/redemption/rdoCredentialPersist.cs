@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoCredentialPersist
+    {
+        cpNone,
+        cpWindowsLogonSession,
+        cpLocalMachine
+    }
+}

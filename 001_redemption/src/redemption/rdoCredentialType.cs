@@ -1,0 +1,8 @@
+namespace Redemption
+{
+    public enum rdoCredentialType
+    {
+        ctGeneric,
+        ctDomain
+    }
+}

@@ -1,0 +1,11 @@
+namespace Redemption
+{
+    public enum rdoDelegateFolderPermission
+    {
+        dfpNone,
+        dfpEditor,
+        dfpReviewer,
+        dfpAuthor,
+        dfpCustom
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoDeliverMeetingRequests
+    {
+        dmrDelegatesOnly,
+        dmrDelegatesAndMe,
+        dmrDelegatesAndSendInformationToMe,
+        dmrNoForward
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoEncryptionKind
+    {
+        ecUnknown = -1,
+        ecClearSigned,
+        ecOpaqueSignedOrEncrypted
+    }
+}

@@ -1,0 +1,12 @@
+namespace Redemption
+{
+    public enum rdoFileUnderId
+    {
+        fasAdHoc,
+        fasLastFirstMiddle,
+        fasFirstMiddleLastSuffix,
+        fasCompany,
+        fasLastFirstMiddleCompany,
+        fasCompanyLastFirstMiddle
+    }
+}

@@ -1,0 +1,12 @@
+namespace Redemption
+{
+    public enum rdoFriendStatus
+    {
+        fsUnknown,
+        fsFriend,
+        fsNotFriend,
+        fsPending,
+        fsPendingIn,
+        fsPendingOut
+    }
+}

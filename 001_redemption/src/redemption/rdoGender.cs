@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoGender
+    {
+        rdoUnspecified,
+        rdoMale = 2,
+        rdoFemale = 1
+    }
+}

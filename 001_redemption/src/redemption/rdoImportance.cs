@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoImportance
+    {
+        olImportanceLow,
+        olImportanceNormal,
+        olImportanceHigh = 2
+    }
+}

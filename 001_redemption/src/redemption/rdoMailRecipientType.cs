@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoMailRecipientType
+    {
+        olOriginator,
+        olTo,
+        olCC,
+        olBCC
+    }
+}

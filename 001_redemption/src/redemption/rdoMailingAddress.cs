@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoMailingAddress
+    {
+        rdoNone,
+        rdoHome,
+        rdoBusiness,
+        rdoOther
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoMeetingRequestType
+    {
+        mrRequest,
+        mrAccept,
+        mrDecline,
+        mrTentative
+    }
+}

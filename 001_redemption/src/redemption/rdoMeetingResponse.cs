@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoMeetingResponse
+    {
+        olMeetingTentative = 2,
+        olMeetingAccepted,
+        olMeetingDeclined
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoMsgFileFormat
+    {
+        mffDefault = 1,
+        mffUnicode,
+        mffANSI
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoNetMeetingType
+    {
+        olNetMeeting,
+        olNetShow,
+        olExchangeConferencing
+    }
+}

@@ -1,0 +1,11 @@
+namespace Redemption
+{
+    public enum rdoNoteColor
+    {
+        olBlue,
+        olGreen,
+        olPink,
+        olYellow,
+        olWhite
+    }
+}

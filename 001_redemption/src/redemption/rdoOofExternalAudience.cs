@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoOofExternalAudience
+    {
+        rdoOofAudienceNone,
+        rdoOofAudienceKnown,
+        rdoOofAudienceAll
+    }
+}

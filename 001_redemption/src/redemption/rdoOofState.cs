@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoOofState
+    {
+        rdoOofDisabled,
+        rdoOofEnabled,
+        rdoOofScheduled
+    }
+}

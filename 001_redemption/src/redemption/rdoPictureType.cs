@@ -1,0 +1,13 @@
+namespace Redemption
+{
+    public enum rdoPictureType
+    {
+        ptUnknown,
+        ptJPEG,
+        ptPNG,
+        ptBMP,
+        ptGIF,
+        ptICON,
+        ptTIFF
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoPstEncryption
+    {
+        psteCompressableEncryption = 1,
+        psteBestEncryption,
+        psteNoEncryption = 0
+    }
+}

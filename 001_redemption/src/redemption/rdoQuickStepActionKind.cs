@@ -1,0 +1,32 @@
+namespace Redemption
+{
+    public enum rdoQuickStepActionKind
+    {
+        qakNoAction,
+        qakMoveToFolder,
+        qakCopyToFolder,
+        qakDeleteMessage,
+        qakPermanentlyDeleteMessage,
+        qakMarkAsRead,
+        qakMarkAsUnread,
+        qakSetImportance,
+        qakCategorizeMessage,
+        qakClearCategories,
+        qakFlagMessage,
+        qakClearFlag,
+        qakMarkComplete,
+        qakCreateTaskWithAttachment,
+        qakCreateTaskWithText,
+        qakNewMessage,
+        qakForward,
+        qakReply,
+        qakReplyAll,
+        qakReplyWithMeeting,
+        qakForwardMessageAsAttachment,
+        qakNewMeeting,
+        qakCreateAppointmentWithAttachment,
+        qakCreateAppointmentWithText,
+        qakAlwaysMoveMessagesInThisConversation,
+        qakIgnoreMessagesInThisConversation
+    }
+}

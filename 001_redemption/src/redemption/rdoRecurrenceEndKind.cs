@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoRecurrenceEndKind
+    {
+        rekNoEndDate,
+        rekEndAfterOccurrences,
+        rekEndByDate
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoRecurrenceState
+    {
+        olApptNotRecurring,
+        olApptMaster,
+        olApptOccurrence,
+        olApptException
+    }
+}

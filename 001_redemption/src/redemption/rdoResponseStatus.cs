@@ -1,0 +1,12 @@
+namespace Redemption
+{
+    public enum rdoResponseStatus
+    {
+        olResponseNone,
+        olResponseOrganized,
+        olResponseTentative,
+        olResponseAccepted,
+        olResponseDeclined,
+        olResponseNotResponded
+    }
+}

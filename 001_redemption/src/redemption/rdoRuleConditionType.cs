@@ -1,0 +1,38 @@
+namespace Redemption
+{
+    public enum rdoRuleConditionType
+    {
+        olConditionUnknown,
+        olConditionFrom,
+        olConditionSubject,
+        olConditionAccount,
+        olConditionOnlyToMe,
+        olConditionTo,
+        olConditionImportance,
+        olConditionSensitivity,
+        olConditionFlaggedForAction,
+        olConditionCc,
+        olConditionToOrCc,
+        olConditionNotTo,
+        olConditionSentTo,
+        olConditionBody,
+        olConditionBodyOrSubject,
+        olConditionMessageHeader,
+        olConditionRecipientAddress,
+        olConditionSenderAddress,
+        olConditionCategory,
+        olConditionOOF,
+        olConditionHasAttachment,
+        olConditionSizeRange,
+        olConditionDateRange,
+        olConditionFormName,
+        olConditionProperty,
+        olConditionSenderInAddressBook,
+        olConditionMeetingInviteOrUpdate,
+        olConditionLocalMachineOnly,
+        olConditionOtherMachine,
+        olConditionAnyCategory,
+        olConditionFromRssFeed,
+        olConditionFromAnyRssFeed
+    }
+}

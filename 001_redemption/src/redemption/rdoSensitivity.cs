@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoSensitivity
+    {
+        olNormal,
+        olPersonal,
+        olPrivate,
+        olConfidential
+    }
+}

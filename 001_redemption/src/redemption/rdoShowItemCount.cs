@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoShowItemCount
+    {
+        olNoItemCount,
+        olShowUnreadItemCount,
+        olShowTotalItemCount
+    }
+}

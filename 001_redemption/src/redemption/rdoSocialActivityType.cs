@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoSocialActivityType
+    {
+        satStatusUpdate,
+        satPhoto,
+        satDocument,
+        satOther
+    }
+}

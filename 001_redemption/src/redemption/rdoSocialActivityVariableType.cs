@@ -1,0 +1,13 @@
+namespace Redemption
+{
+    public enum rdoSocialActivityVariableType
+    {
+        savtUnknown,
+        savtPublisher,
+        savtEntity,
+        savtLink,
+        savtText,
+        savtPicture,
+        savtList
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoStoreType
+    {
+        olStoreDefault = 1,
+        olStoreUnicode,
+        olStoreANSI
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoSyncItemKind
+    {
+        sikChanged,
+        sikDeleted,
+        sikReadStatusChanged
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoTaskDelegationState
+    {
+        olTaskNotDelegated,
+        olTaskDelegationUnknown,
+        olTaskDelegationAccepted,
+        lTaskDelegationDeclined
+    }
+}

@@ -1,0 +1,9 @@
+namespace Redemption
+{
+    public enum rdoTaskOwnership
+    {
+        olNewTask,
+        olDelegatedTask,
+        olOwnTask
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoTaskRequestType
+    {
+        trRequest,
+        trAccept,
+        trDecline,
+        trUpdate
+    }
+}

@@ -1,0 +1,10 @@
+namespace Redemption
+{
+    public enum rdoTaskResponse
+    {
+        olTaskSimple,
+        olTaskAssign,
+        olTaskAccept,
+        olTaskDecline
+    }
+}

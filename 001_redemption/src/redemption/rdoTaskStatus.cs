@@ -1,0 +1,11 @@
+namespace Redemption
+{
+    public enum rdoTaskStatus
+    {
+        olTaskNotStarted,
+        olTaskInProgress,
+        olTaskComplete,
+        olTaskWaiting,
+        olTaskDeferred
+    }
+}
