@@ -216,6 +216,10 @@ namespace PrinoVex.Gadgets
 			this.toolStrip1.Font = new Font(
 				"Verdana", (float) (9f), 
 				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+			this.toolStrip1.Items.AddRange(
+				new ToolStripItem[9] { this.toolStripButton3, this.toolStripSeparator2, 
+					this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton4, 
+					this.toolStripSeparator3, this.exitToolMenu, this.toolStripButton1, this.txtToolSearch });
 			this.toolStrip1.Location = new Point(0, 24);
 			this.toolStrip1.Name = "toolStrip1";
 			this.toolStrip1.Size = new Size(948, 25);

@@ -1,0 +1,75 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CollapsiblePanels;
+using PrinoVex.Gadgets;
+using Xunit;
+
+namespace PrinoVex.Tests
+{
+    public class CheatSheetHelpTests
+    {
+        private const string Contents =
+            "<HelpContents>" +
+            "<HelpPanel><Header>Getting started</Header><Body>\\HtmlPages\\start.html</Body><PlusMinus>True</PlusMinus><Height>60</Height></HelpPanel>" +
+            "<HelpPanel><Header>Options</Header><Body>\\HtmlPages\\options.html</Body><PlusMinus>False</PlusMinus><Height>40</Height></HelpPanel>" +
+            "</HelpContents>";
+
+        private static CollapsiblePanel[] Panels(CheatSheetHelp help, string panelName)
+        {
+            return Dialogs.Find<Panel>(help, panelName).Controls.OfType<CollapsiblePanel>().ToArray();
+        }
+
+        [Fact]
+        public void BuildsAPanelPerEntryAndSwapsThePage()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Contents);
+            CheatSheetHelp help = new CheatSheetHelp();
+            using (Dialogs.Host(help))
+            {
+                help.ContentsXMLPath = path;
+
+                CollapsiblePanel[] panels = Panels(help, "pnl_Help");
+                Assert.Equal(new[] { "Getting started", "Options" }, panels.Select(p => p.HeaderLabel.Text).OrderBy(t => t));
+                Assert.False(panels.Single(p => p.HeaderLabel.Text == "Options").PlusMinusImage.Visible);
+                Assert.Equal("24X7 Online Support", Panels(help, "pnl_support").Single().HeaderLabel.Text);
+
+                CollapsiblePanel last = panels.Last();
+                Control page = last.HelpContentPanel.Controls.OfType<WebBrowser>().Single();
+                help.UpdateHelpPanel(Contents.Replace("options.html", "other.html"));
+                Control swapped = last.HelpContentPanel.Controls.Cast<Control>().Single();
+                Assert.IsType<WebBrowser>(swapped);
+                Assert.NotSame(page, swapped);
+            }
+        }
+
+        [Fact]
+        public void AContentsFileThatDoesNotLoadIsReportedAndLeavesOnlySupport()
+        {
+            CheatSheetHelp help = new CheatSheetHelp();
+            using (Dialogs.Host(help))
+            {
+                string caption = Dialogs.WhileModal(() => help.ContentsXMLPath = Path.Combine(Path.GetTempPath(), "missing-contents.xml"));
+                Assert.Equal("CheetSheetControl->ContentsXMLPath", caption);
+                Assert.Empty(Panels(help, "pnl_Help"));
+                Assert.Single(Panels(help, "pnl_support"));
+            }
+        }
+
+        [Fact]
+        public void PlusMinusCollapsesAndExpandsThePanel()
+        {
+            CollapsiblePanel panel = new CollapsiblePanel();
+            panel.SetExpandedHeight(100);
+            using (Dialogs.Host(panel))
+            {
+                int expanded = panel.Height;
+                Dialogs.Click(panel.PlusMinusImage);
+                Assert.Equal(expanded - 100, panel.Height);
+                Dialogs.Click(panel.PlusMinusImage);
+                Assert.Equal(expanded, panel.Height);
+            }
+        }
+    }
+}
