@@ -251,11 +251,11 @@ namespace Redemption
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
-        void OnSyncItem([In][MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem Item, [MarshalAs(UnmanagedType.Interface)] out RDOMail TargetMessage, [In][Out] ref bool Cancel);
+        void OnSyncItem([In][MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem Item, [MarshalAs(UnmanagedType.Interface)] ref RDOMail TargetMessage, [In][Out] ref bool Cancel);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void OnSyncHiddenItem([In][MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem Item, [MarshalAs(UnmanagedType.Interface)] out RDOMail TargetMessage, [In][Out] ref bool Cancel);
+        void OnSyncHiddenItem([In][MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem Item, [MarshalAs(UnmanagedType.Interface)] ref RDOMail TargetMessage, [In][Out] ref bool Cancel);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]

@@ -109,7 +109,7 @@ namespace Redemption
 
         public void Dispose()
         {
-            this.Finalize();
+            EventProviderSinks.Release(ref m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IMAPIUtilsEvents_SinkHelper)sinkHelper).m_dwCookie);
             GC.SuppressFinalize(this);
         }
         }

@@ -739,7 +739,7 @@ namespace Redemption
 
         public void Dispose()
         {
-            this.Finalize();
+            EventProviderSinks.Release(ref m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IRDOFolderEvents_SinkHelper)sinkHelper).m_dwCookie);
             GC.SuppressFinalize(this);
         }
         }

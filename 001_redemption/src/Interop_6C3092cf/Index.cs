@@ -365,7 +365,7 @@ namespace Redemption
 		}
 		public void Dispose()
 		{
-			Finalize();
+			EventProviderSinks.Release(ref m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IRDOFoldersEvents_SinkHelper)sinkHelper).m_dwCookie);
 			System.GC.SuppressFinalize(this);
 		}
 

@@ -1618,7 +1618,7 @@ namespace Redemption
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			EventProviderSinks.Release(ref m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IRDOStoreEvents_SinkHelper)sinkHelper).m_dwCookie);
 			System.GC.SuppressFinalize(this);
 		}
 		#endregion

@@ -1,0 +1,6 @@
+namespace Redemption
+{
+    public enum rdoWindowsUserNameKind
+    {
+    }
+}
