@@ -263,5 +263,8 @@ namespace Redemption
         [System.Runtime.InteropServices.DispIdAttribute(1610874895)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
+        string DLName { get; }
+        int MemberCount { get; }
+        RDOAddressEntries Members { get; }
     }
 }

@@ -122,6 +122,14 @@ namespace Redemption
         public virtual extern void CreateConversationIndex([MarshalAs(UnmanagedType.Interface), In] RDOMail ParentMessage, [MarshalAs(UnmanagedType.Struct), In, Optional] object SubjectPrefix);
         [DispId(0x6003009a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void MarkRead([In] bool SuppressReceipt);
+        public virtual extern RDOAttachments Attachments { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Body { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string HTMLBody { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string MessageClass { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern object Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern System.DateTime ReceivedTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string SenderEmailAddress { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern string Subject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     [Guid("29963B93-196C-48FF-A048-4B51F6996249"), ClassInterface(ClassInterfaceType.None), ComImport]

@@ -188,6 +188,8 @@ namespace Redemption
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern void Remove();
+        public virtual extern RDOFolder IPMRootFolder { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
 
     [System.Runtime.InteropServices.GuidAttribute("34AF0D4D-1CD4-4A59-B393-A17AA7C8201B")]

@@ -200,6 +200,11 @@ namespace Redemption
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     void Placeholder6();
+
+      int Count { get; }
+
+      [IndexerName("ItemAt")]
+      RDOMail this[int Index] { get; }
   }
 
   [ComImport]
@@ -335,6 +340,10 @@ namespace Redemption
     [DispId(1610809498)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     void MarkRead([In] bool SuppressReceipt);
+
+      string Type { get; }
+
+      DateTime Start { get; }
   }
 
   [ComImport]

@@ -76,6 +76,8 @@ namespace Redemption
         [DispId(1610874897)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOAddressList GetAddressList();
+
+        string FolderPath { get; }
     }
 
     [Guid("D27B50F3-C404-423D-96E6-4EADFBB83571")]
@@ -327,6 +329,11 @@ namespace Redemption
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOSearchFolder AddSearchFolder([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][MarshalAs(UnmanagedType.Struct)][Optional] object Type);
+
+        int Count { get; }
+
+        [IndexerName("ItemAt")]
+        RDOFolder this[int Index] { get; }
     }
 
     [Guid("45157DD1-CEF5-4EFC-99F8-7970934CC55D")]

@@ -94,6 +94,8 @@ namespace Redemption
 
     public interface RDOAddressEntries
     {
+        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+        RDOAddressEntry this[int Index] { get; }
     }
 
     public interface RDOAddressEntry : IRDOAddressEntry
@@ -496,6 +498,8 @@ namespace Redemption
     {
     }
 
+    // `new RDOSession()` makes the stand-in's session: Redemption itself exists only on Windows with Outlook (see stubs/Redemption).
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("1426C343-A211-44DC-A2F7-B6C11ACCEF64"), System.Runtime.InteropServices.CoClass(typeof(RedemptionStandIn.StandInSession))]
     public interface RDOSession : IRDOSession, IRDOSessionEvents_Event
     {
     }

@@ -1,5 +1,7 @@
 namespace Redemption
 {
+    using System.Runtime.InteropServices;
+
     public interface _IRestriction
     {
     }
@@ -22,6 +24,12 @@ namespace Redemption
 
     public interface IRDOFolder
     {
+        string Name { get; }
+        int DefaultItemType { get; }
+        RDOFolders Folders { get; }
+        RDOItems Items { get; }
+        void Save();
+        void Delete();
     }
 
     public interface IRDOFolderEvents_Event
@@ -46,6 +54,9 @@ namespace Redemption
 
     public interface IRDOSession
     {
+        RDOPstStore LogonPstStore(string Path, [Optional] object Format, [Optional] object DisplayName, [Optional] object Password, [Optional] object Encryption);
+        RDOFolder GetFolderFromPath(string FolderPath);
+        void Logoff();
     }
 
     public interface IRDOSessionEvents_Event
@@ -82,6 +93,8 @@ namespace Redemption
 
     public interface IRDOStore
     {
+        string Name { get; }
+        RDOFolder IPMRootFolder { get; }
     }
 
     public interface IRDOStore2
@@ -108,8 +121,11 @@ namespace Redemption
     {
     }
 
-    public interface IRDOTaskItem
+    public interface IRDOTaskItem : IRDOMail
     {
+        string Categories { get; }
+        string Owner { get; }
+        System.DateTime StartDate { get; }
     }
 
     public interface IRestrictionAnd

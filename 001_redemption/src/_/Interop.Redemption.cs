@@ -156,6 +156,14 @@ namespace Redemption
         void CreateConversationIndex([In, MarshalAs(UnmanagedType.Interface)] RDOMail ParentMessage, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SubjectPrefix);
         [DispId(0x6003009a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MarkRead([In] bool SuppressReceipt);
+        string MessageClass { get; }
+        object Parent { get; }
+        string Subject { get; set; }
+        string SenderEmailAddress { get; set; }
+        DateTime ReceivedTime { get; }
+        string Body { get; }
+        string HTMLBody { get; }
+        RDOAttachments Attachments { get; }
     }
 
     [ComImport, Guid("0D00E38E-315D-49D5-9331-80BC1559C0E7"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

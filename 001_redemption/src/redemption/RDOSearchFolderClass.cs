@@ -36,5 +36,13 @@ namespace Redemption
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(34)]
         public virtual extern void Stop();
+
+        public virtual extern int DefaultItemType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern RDOFolders Folders { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern RDOItems Items { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -100,5 +100,8 @@ namespace Redemption {
         [DispId(1610743833)]
         [TypeLibFunc(((short)(64)))]
         public virtual extern void Placeholder6();
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [IndexerName("ItemAt")]
+        public virtual extern RDOMail this[int Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -81,5 +81,15 @@ namespace Redemption {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809498)]
         public virtual extern void MarkRead([In] bool SuppressReceipt);
+        public virtual extern System.DateTime Start { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern RDOAttachments Attachments { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Body { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string HTMLBody { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string MessageClass { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern object Parent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern System.DateTime ReceivedTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string SenderEmailAddress { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern string Subject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -173,6 +173,11 @@ namespace Redemption
         public virtual extern  RDOAddressList GetAddressList();
     
         #endregion
+        public virtual extern int DefaultItemType { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern RDOFolders Folders { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern RDOItems Items { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Name { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string FolderPath { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
     }
     
     /// <summary>
@@ -266,6 +271,10 @@ namespace Redemption
             [MarshalAs(UnmanagedType.Interface)] [In] RDOFolder DestinationFolder);
     
         #endregion
+        public virtual extern int DefaultItemType { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern RDOFolders Folders { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern RDOItems Items { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        public virtual extern string Name { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
     }
     
     /// <summary>
@@ -587,6 +596,9 @@ namespace Redemption
             [MarshalAs(UnmanagedType.Struct)] [In] [Optional] object Type);
     
         #endregion
+        public virtual extern int Count { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        [IndexerName("ItemAt")]
+        public virtual extern RDOFolder this[int Index] { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
     }
     
     /// <summary>

@@ -61,5 +61,7 @@ namespace Redemption
         [DispId(1610809402)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOMailTips GetMailTips([In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object CredentialsUserName, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object CredentialsPassword);
+        string Name { get; }
+        string Address { get; }
     }
 }

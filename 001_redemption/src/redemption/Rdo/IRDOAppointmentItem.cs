@@ -93,5 +93,7 @@ namespace Redemption
         [DispId(1610874956)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOMeetingItem Respond([In] rdoMeetingResponse Response, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object fNoUI, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object fAdditionalTextDialog);
+        string Location { get; }
+        DateTime Start { get; }
     }
 }

@@ -33,5 +33,6 @@ namespace Redemption
         
         [DispId(11)]
         void SaveAsFile([In] [MarshalAs(UnmanagedType.BStr)] string Path);
+        string FileName { get; }
     }
 }

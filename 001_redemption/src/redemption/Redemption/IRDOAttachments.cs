@@ -44,4 +44,9 @@ public interface IRDOAttachments : global::System.Collections.IEnumerable {
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(1610743822)]
     RDOAttachment GetPrevious();
+
+    int Count { get; }
+
+    [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+    RDOAttachment this[int Index] { get; }
 }

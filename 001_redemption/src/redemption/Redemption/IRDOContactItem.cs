@@ -112,4 +112,10 @@ public interface IRDOContactItem : IRDOMail {
 
     [DispId(1610875114)]
     void ResetBusinessCard();
+
+    string FullName { get; }
+
+    string Email1Address { get; }
+
+    string FileAs { get; }
 }
