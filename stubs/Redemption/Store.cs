@@ -261,10 +261,10 @@ namespace RedemptionStandIn
                     StandInProxy.Unwrap<Folder>(args[0]).Add(new XElement(element));
                     return null;
                 case "SaveAs":
-                    new XDocument(new XElement(element)).Save((string)args[0]);
+                    new XDocument(new XElement(element)).Save(LocalPath(args[0]));
                     return null;
                 case "Import":
-                    XElement saved = XDocument.Load((string)args[0]).Root;
+                    XElement saved = XDocument.Load(LocalPath(args[0])).Root;
                     element.ReplaceAll(saved.Attributes(), saved.Elements());
                     folder.Store.Save();
                     return null;
@@ -280,6 +280,12 @@ namespace RedemptionStandIn
             if (member.StartsWith("get_") && Properties.Contains(member.Substring(4)))
                 return Entry.Property(element, member.Substring(4), returnType);
             throw Unknown(member);
+        }
+
+        // RedemptionClass writes message files' paths the Windows way.
+        private static string LocalPath(object path)
+        {
+            return ((string)path).Replace('\\', Path.DirectorySeparatorChar);
         }
     }
 

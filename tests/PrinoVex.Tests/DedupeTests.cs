@@ -139,6 +139,21 @@ namespace PrinoVex.Tests
         }
 
         [Fact]
+        public void OtherMessageClassesAreCopiedThroughAMessageFileIntoFoldersOfTheSameName()
+        {
+            string post = "<item MessageClass='IPM.Post' Subject='Launch plan' SenderEmailAddress='ann@example.com'><attachment FileName='plan.doc'/></item>";
+            string pst = Store("Outlook.pst", Folder("Plans/Q1\\Q2 100%", 0, post));
+
+            Start(output, new[] { pst });
+
+            XElement copy = XDocument.Load(Path.Combine(output, "Outlook.pst")).Descendants("item").Single();
+            Assert.Equal("Plans/Q1\\Q2 100%", (string)copy.Parent.Attribute("name"));
+            Assert.Equal("Top of Personal Folders", (string)copy.Parent.Parent.Attribute("name"));
+            Assert.Equal(new[] { "IPM.Post", "Launch plan", "plan.doc" },
+                new[] { (string)copy.Attribute("MessageClass"), (string)copy.Attribute("Subject"), (string)copy.Element("attachment").Attribute("FileName") });
+        }
+
+        [Fact]
         public void ATakenDestinationNameGetsANumber()
         {
             string pst = Store("Outlook.pst", Folder("Inbox", 0, Mail));
