@@ -21,7 +21,7 @@ namespace GadgetsExample
             for (int i = 1; i <= 25; i++)
                 folders.Rows.Add("Inbox\\Project " + i, i * 3);
 
-            // CollapsiblePanel keeps its height even, and CheatSheetHelp docks its panels to fill their rows:
+            // CollapsiblePanel keeps its height even, and CheatSheetHelp docks its support panel to fill its row:
             // the help area has a fixed size whose rows are of even height, and the window keeps that size.
             Panel helpArea = new Panel { Location = new Point(610, 0), Size = new Size(370, HelpHeight) };
             CheatSheetHelp help = new CheatSheetHelp();

@@ -58,17 +58,31 @@ namespace PrinoVex.Tests
         }
 
         [Fact]
-        public void PlusMinusCollapsesAndExpandsThePanel()
+        public void PlusMinusCollapsesAndExpandsAHelpPanelStackedAboveTheNext()
         {
-            CollapsiblePanel panel = new CollapsiblePanel();
-            panel.SetExpandedHeight(100);
-            using (Dialogs.Host(panel))
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, Contents.Replace("False", "True"));
+            CheatSheetHelp help = new CheatSheetHelp();
+            // The example's help area: rows of even height, so CollapsiblePanel's even-height rule settles.
+            Panel helpArea = new Panel { Size = new System.Drawing.Size(370, 500) };
+            helpArea.Controls.Add(help);
+            using (Dialogs.Host(helpArea))
             {
-                int expanded = panel.Height;
-                Dialogs.Click(panel.PlusMinusImage);
-                Assert.Equal(expanded - 100, panel.Height);
-                Dialogs.Click(panel.PlusMinusImage);
-                Assert.Equal(expanded, panel.Height);
+                help.ContentsXMLPath = path;
+                CollapsiblePanel[] panels = Panels(help, "pnl_Help");
+                CollapsiblePanel first = panels.Single(p => p.HeaderLabel.Text == "Getting started");
+                CollapsiblePanel second = panels.Single(p => p.HeaderLabel.Text == "Options");
+                int expanded = first.Height;
+                Assert.Equal(first.Bottom, second.Top);
+
+                Dialogs.Click(first.PlusMinusImage);
+                int full = first.Height + (int)(help.Height * 0.6f);
+                Assert.Equal(full + full % 2, expanded);
+                Assert.Equal(first.Bottom, second.Top);
+
+                Dialogs.Click(first.PlusMinusImage);
+                Assert.Equal(expanded, first.Height);
+                Assert.Equal(first.Bottom, second.Top);
             }
         }
     }

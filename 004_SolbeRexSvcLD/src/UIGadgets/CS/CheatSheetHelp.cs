@@ -116,7 +116,6 @@ namespace PrinoVex.Gadgets
             browser.Dock = DockStyle.Fill;
             helpPanel.HelpContentPanel.Controls.Add(browser);
             helpPanel.HelpContentPanel.Dock = DockStyle.Fill;
-            helpPanel.Dock = DockStyle.Fill;
 
             pnlHelp.Controls.Add(helpPanel);
             this.Refresh();
