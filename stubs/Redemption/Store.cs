@@ -10,7 +10,8 @@
 //   </store>
 // A folder's type is its default item type (0 mail, 1 calendar, 2 contacts, 3 tasks, 4 journal, 5 notes); an item's
 // properties are its attributes, a distribution list's members are <member Name="" Address="" /> children, and a store
-// saved with a password="" attribute opens only with that password. Every change is written back to the file.
+// saved with a password="" attribute opens only with that password. Every change is written back to the file, but a
+// property set on an item stays in that item until the item is saved.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -238,6 +239,7 @@ namespace RedemptionStandIn
 
         private readonly Folder folder;
         private readonly XElement element;
+        private readonly Dictionary<string, object> assigned = new Dictionary<string, object>();
 
         internal Item(Folder folder, XElement element)
         {
@@ -269,14 +271,18 @@ namespace RedemptionStandIn
                     folder.Store.Save();
                     return null;
                 case "Save":
+                    foreach (KeyValuePair<string, object> value in assigned)
+                        element.SetAttributeValue(value.Key, value.Value);
                     folder.Store.Save();
                     return null;
                 case "set_Subject":
                 case "set_SenderEmailAddress":
-                    element.SetAttributeValue(member.Substring(4), args[0]);
-                    folder.Store.Save();
+                    assigned[member.Substring(4)] = args[0];
                     return null;
             }
+            object assignedValue;
+            if (member.StartsWith("get_") && assigned.TryGetValue(member.Substring(4), out assignedValue))
+                return assignedValue;
             if (member.StartsWith("get_") && Properties.Contains(member.Substring(4)))
                 return Entry.Property(element, member.Substring(4), returnType);
             throw Unknown(member);

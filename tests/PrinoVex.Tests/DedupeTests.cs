@@ -69,16 +69,20 @@ namespace PrinoVex.Tests
         [Fact]
         public void StartWritesEachItemOnceAndListsTheDuplicates()
         {
+            string mail = Mail.Replace("Budget", "Q3, plan");
             string pst = Store("Outlook.pst",
-                Folder("Inbox", 0, Folder("Projects", 0, Mail, Mail)) + Folder("Contacts", 2, Contact, Contact) + Folder("Tasks", 3, Folder("Work", 3, Task)));
+                Folder("Inbox", 0, Folder("Projects", 0, mail, mail)) + Folder("Contacts", 2, Contact, Contact) + Folder("Tasks", 3, Folder("Work", 3, Task)));
+            Func<string[]> sourceItems = () => XDocument.Load(pst).Descendants("item").Select(i => i.ToString()).ToArray();
+            string[] before = sourceItems();
 
             DataGridView grid = Start(output, new[] { pst });
 
-            Assert.Equal(new[] { "Contacts|IPM.Contact|Bob Stone", "Inbox\\Projects|IPM.Note|Budget", "Tasks\\Work|IPM.Task|Review" }, Contents("Outlook.pst"));
+            Assert.Equal(before, sourceItems());
+            Assert.Equal(new[] { "Contacts|IPM.Contact|Bob Stone", "Inbox\\Projects|IPM.Note|Q3, plan", "Tasks\\Work|IPM.Task|Review" }, Contents("Outlook.pst"));
             XElement newStore = XDocument.Load(Path.Combine(output, "Outlook.pst")).Root;
             Assert.Equal("Outlook.pst", (string)newStore.Attribute("name"));
             Assert.Equal("3", (string)newStore.Descendants("folder").Single(f => (string)f.Attribute("name") == "Tasks").Attribute("type"));
-            Assert.Equal(new[] { "PST File,Folder,Subject,Sender", "Outlook.pst,\\Inbox\\Projects,Budget,ann@example.com",
+            Assert.Equal(new[] { "PST File,Folder,Subject,Sender", "Outlook.pst,\\Inbox\\Projects,Q3_ plan,ann@example.com",
                 "Outlook.pst,\\\\Personal Folders\\Contacts,Bob Stone," }, Csv("DuplicateItems.csv"));
             Assert.Equal(new[] { "Source PST,New PST,Duplicates,Items", pst + "," + Path.Combine(output, "Outlook.pst") + ",2,3" }, Csv("FinalReport.csv"));
             Assert.Equal(2, grid.Rows[0].Cells["colDuplicates"].Value);
