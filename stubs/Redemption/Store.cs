@@ -281,10 +281,8 @@ namespace RedemptionStandIn
                     return null;
             }
             object assignedValue;
-            if (member.StartsWith("get_") && assigned.TryGetValue(member.Substring(4), out assignedValue))
-                return assignedValue;
             if (member.StartsWith("get_") && Properties.Contains(member.Substring(4)))
-                return Entry.Property(element, member.Substring(4), returnType);
+                return assigned.TryGetValue(member.Substring(4), out assignedValue) ? assignedValue : Entry.Property(element, member.Substring(4), returnType);
             throw Unknown(member);
         }
 
