@@ -59,6 +59,25 @@ namespace PrinoVex.Tests
             }
         }
 
+        [Fact]
+        public void ASearchFromTheLastPageStartsAtTheFirstPageOfWhatItFound()
+        {
+            PagingControl paging = new PagingControl(Table("alpha", "O'Brien", "[draft] plan", "beta", "gamma", "delta", "50% off"), 3);
+            using (Dialogs.Host(paging))
+            {
+                Dialogs.Click(Dialogs.Find<LinkLabel>(paging, "LinkLast"));
+                Dialogs.Find<TextBox>(paging, "txtSearch").Text = "a";
+                Dialogs.Find<Button>(paging, "btnGo").PerformClick();
+                Assert.StartsWith("1 of 2: ", Page(paging));
+                Assert.Equal(3, ShownIds(paging).Length);
+                Assert.False(Dialogs.Find<LinkLabel>(paging, "LinkPrevious").Enabled);
+                Assert.False(Dialogs.Find<LinkLabel>(paging, "LinkFirst").Enabled);
+                Dialogs.Click(Dialogs.Find<LinkLabel>(paging, "LinkNext"));
+                Assert.StartsWith("2 of 2: ", Page(paging));
+                Assert.Equal(2, ShownIds(paging).Length);
+            }
+        }
+
         [Theory]
         [InlineData("[draft]", "2")]
         [InlineData("50%", "7")]

@@ -521,6 +521,10 @@ this.totalPages = this.orgTable.Rows.Count / this.pagingSize + 1;
 
 lblTotalPage.Text = this.totalPages.ToString();
 
+this.LinkFirst.Enabled = false;
+this.LinkPrevious.Enabled = false;
+this.LinkNext.Enabled = this.totalPages > 1;
+this.LinkLast.Enabled = this.totalPages > 1;
 currentPage = 0;
 ShowRecord();
 }
