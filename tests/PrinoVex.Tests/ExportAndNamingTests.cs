@@ -12,18 +12,19 @@ namespace PrinoVex.Tests
     public class ExportAndNamingTests
     {
         [Fact]
-        public void WriteCsvWritesHeaderAndRowsDecodingEscapes()
+        public void WriteCsvWritesHeaderAndRowsDecodingEscapesAndQuotingCellsThatNeedIt()
         {
             DataTable table = new DataTable();
             table.Columns.Add("Folder");
             table.Columns.Add("Count", typeof(int));
             table.Rows.Add(@"Inbox%2FSent%5COld%25", 3);
             table.Rows.Add("Notes", DBNull.Value);
+            table.Rows.Add("Q3, \"plan\"", 2);
             string path = Path.GetTempFileName();
 
             new CsvWriter().WriteCsv(table, path);
 
-            Assert.Equal(new[] { "Folder,Count", @"Inbox/Sent\Old%,3", "Notes," }, File.ReadAllLines(path));
+            Assert.Equal(new[] { "Folder,Count", @"Inbox/Sent\Old%,3", "Notes,", "\"Q3, \"\"plan\"\"\",2" }, File.ReadAllLines(path));
         }
 
         [Theory]

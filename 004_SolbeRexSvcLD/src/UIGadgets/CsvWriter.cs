@@ -33,6 +33,10 @@ namespace DataExport
                         stringValue=stringValue.Replace("%2F","/");
                         stringValue=stringValue.Replace("%25","%");
                         stringValue=stringValue.Replace("%5C","\\");
+                        if(stringValue.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                        {
+                            stringValue = "\"" + stringValue.Replace("\"", "\"\"") + "\"";
+                        }
                         sw.Write(stringValue);
                     }
                     if(j < noOfColumns - 1)
