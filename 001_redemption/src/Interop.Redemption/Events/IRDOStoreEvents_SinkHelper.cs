@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IRDOStoreEvents_SinkHelper
+    public sealed class IRDOStoreEvents_SinkHelper : IRDOStoreEvents
     {
         // Methods
         internal IRDOStoreEvents_SinkHelper()
