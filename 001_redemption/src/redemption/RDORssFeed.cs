@@ -5,7 +5,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [CoClass(typeof(RDORssFeedsClass)), Guid("722E79F9-56AC-43FB-9322-C5D4824A6045"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(RDORssFeedsClass)), Guid("4AB9A3C0-E817-4B72-A7A0-E6C4DACE897C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface RDORssFeeds : IRDORssFeeds, IEnumerable
     {
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

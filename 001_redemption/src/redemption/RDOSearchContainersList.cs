@@ -5,7 +5,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [CoClass(typeof(RDOSearchContainersListClass)), Guid("3FC58952-26A9-44F5-B74B-6DAD03EDF7C3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [CoClass(typeof(RDOSearchContainersListClass)), Guid("BB039345-30DF-4E1A-ADC5-7542CB083924"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public interface RDOSearchContainersList : IRDOSearchContainersList, IEnumerable
     {
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
