@@ -171,7 +171,7 @@ namespace Redemption
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] int Index);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         new IEnumerator GetEnumerator();
     }
 
@@ -194,7 +194,7 @@ namespace Redemption
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] int Index);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         new IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -222,11 +222,11 @@ namespace Redemption
         void Delete();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
-        [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
-        [DispId(20), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(20), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod4();
-        [DispId(21), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(21), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod5();
     }
 }

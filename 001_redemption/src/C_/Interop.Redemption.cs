@@ -7,7 +7,7 @@ namespace Redemption
 
     [ComImport, Guid("4A5E947E-C407-4DCC-A0B5-5658E457153B"), ClassInterface(ClassInterfaceType.None)
        , ComSourceInterfaces("Redemption.IMAPIUtilsEvents\0\0")
-       , TypeLibType(((short)(2)))]
+       , TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MAPIUtilsClass : IMAPIUtils, MAPIUtils, IMAPIUtilsEvents_Event
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -169,7 +169,7 @@ namespace Redemption
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern IEnumerator GetEnumerator();
     }
 
@@ -208,7 +208,7 @@ namespace Redemption
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Remove([In] int Index);
 
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
 
@@ -246,13 +246,13 @@ namespace Redemption
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save();
 
-        [TypeLibFunc(0x40), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ReservedMethod3();
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(20)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(20)]
         public virtual extern void _ReservedMethod4();
 
-        [DispId(21), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(21), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _ReservedMethod5();
 
     }

@@ -35,7 +35,7 @@ namespace Redemption
             numArray1[15] = 0x71;
             guid = new System.Guid(numArray1);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnPoint;
+            this.m_ConnectionPoint = pConnPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -3,7 +3,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("A09E9CD2-8D1A-4BBF-944A-298A9E094F31")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RDOMeetingItemClass : global::Redemption.IRDOMeetingItem, global::Redemption.RDOMeetingItem, global::Redemption.IRDOMailEvents_Event
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -93,7 +93,7 @@ namespace Redemption
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("922D363E-48E9-4B7D-BAA1-F869B05078D7")]
     public class RDONickNameClass : global::Redemption.IRDONickName, global::Redemption.RDONickName
     {
@@ -107,7 +107,7 @@ namespace Redemption
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("A450DBE6-D850-47BE-B94A-1A626449D693")]
     public class RDONicknamesClass : global::Redemption.IRDONicknames, global::Redemption.RDONicknames, global::System.Collections.IEnumerable
     {
@@ -137,7 +137,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("4DA18158-5702-4874-8E0A-1285378B6E18")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RDONoteItemClass : global::Redemption.IRDONoteItem, global::Redemption.RDONoteItem, global::Redemption.IRDOMailEvents_Event
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -224,7 +224,7 @@ namespace Redemption
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("7EDECD67-AF6F-4F90-A957-E951CADBE5C1")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RDOOutOfOfficeAssistantClass : global::Redemption.IRDOOutOfOfficeAssistant, global::Redemption.RDOOutOfOfficeAssistant
     {
         [global::System.Runtime.InteropServices.DispId(1610743823)]
@@ -237,7 +237,7 @@ namespace Redemption
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("C9DEB266-5B97-4381-8934-CE1E743CEDF7")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RDOPOP3AccountClass : global::Redemption.IRDOPOP3Account, global::Redemption.RDOPOP3Account
     {
         [global::System.Runtime.InteropServices.DispId(12)]
@@ -246,22 +246,22 @@ namespace Redemption
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(14)]
         public virtual extern void Save();
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(19)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _ReservedMethod3();
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(20)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _ReservedMethod4();
         [global::System.Runtime.InteropServices.DispId(21)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _ReservedMethod5();
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("9D398C06-AEEE-40C8-91C0-5174406A01A6")]
     public class RDOPSTAccountClass : global::Redemption.IRDOPSTAccount, global::Redemption.RDOPSTAccount
     {
@@ -271,15 +271,15 @@ namespace Redemption
         [global::System.Runtime.InteropServices.DispId(14)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save();
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(19)]
         public virtual extern void _ReservedMethod3();
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(20)]
         public virtual extern void _ReservedMethod4();
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(21)]
         public virtual extern void _ReservedMethod5();
@@ -287,7 +287,7 @@ namespace Redemption
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("DD894ED1-4E6E-42F2-B462-258169377C30")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RDOPictureClass : global::Redemption.IRDOPicture, global::Redemption.RDOPicture
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

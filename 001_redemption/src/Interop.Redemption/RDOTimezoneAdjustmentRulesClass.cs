@@ -6,7 +6,7 @@ namespace Redemption
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("DF218513-BEE6-4068-94C3-5919617AAC21"), ClassInterface((short) 0)]
+    [ComImport, Guid("DF218513-BEE6-4068-94C3-5919617AAC21"), ClassInterface(ClassInterfaceType.None)]
     public class RDOTimezoneAdjustmentRulesClass : IRDOTimezoneAdjustmentRules, RDOTimezoneAdjustmentRules, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)][DispId(0x60020002)]

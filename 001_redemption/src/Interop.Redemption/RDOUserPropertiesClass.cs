@@ -6,7 +6,7 @@ namespace Redemption
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("C7465496-6C16-4AD0-8B29-8DDE093CD1ED"), ClassInterface((short) 0)]
+    [ComImport, Guid("C7465496-6C16-4AD0-8B29-8DDE093CD1ED"), ClassInterface(ClassInterfaceType.None)]
     public class RDOUserPropertiesClass : IRDOUserProperties, RDOUserProperties, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020001)]
@@ -17,7 +17,7 @@ namespace Redemption
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.BStr)] string Name);
         [DispId(0x60020004)][return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern RDOUserProperty Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))][DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))][DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020007)]
         public virtual extern bool AddDefaultFormProperties();

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("DD04CEFA-0BF8-456C-8621-6E3D7A12591A"), ComImport, ClassInterface((short) 0)]
+    [Guid("DD04CEFA-0BF8-456C-8621-6E3D7A12591A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class RTFEditorClass : IRTFEditor, RTFEditor
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("C9D96090-F015-4E70-8DE6-66D35F6A7BDA"), ClassInterface((short) 0), ComImport]
+    [Guid("C9D96090-F015-4E70-8DE6-66D35F6A7BDA"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class RestrictionAndClass : IRestrictionAnd, RestrictionAnd
     {
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("7810967A-F06B-49A4-8729-F95E6CACA7F7")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("7810967A-F06B-49A4-8729-F95E6CACA7F7")]
     public class RestrictionCountClass : IRestrictionCount, RestrictionCount
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Interface)]

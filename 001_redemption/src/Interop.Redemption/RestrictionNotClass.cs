@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("3C1DB2AB-87E0-437E-9FE9-577CD03CB43D"), ComImport, ClassInterface((short) 0)]
+    [Guid("3C1DB2AB-87E0-437E-9FE9-577CD03CB43D"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class RestrictionNotClass : IRestrictionNot, RestrictionNot
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)][return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), ComImport, Guid("BC38DDD9-2E98-4A70-B4CE-A5D053B6703B")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("BC38DDD9-2E98-4A70-B4CE-A5D053B6703B")]
     public class RestrictionOrClass : IRestrictionOr, RestrictionOr
     {
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]

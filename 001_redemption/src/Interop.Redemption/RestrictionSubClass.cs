@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("6EE92F5C-8FC2-48F5-A3C8-4AE56CE8515F")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6EE92F5C-8FC2-48F5-A3C8-4AE56CE8515F")]
     public class RestrictionSubClass : IRestrictionSub, RestrictionSub
     {
         [DispId(2)][return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

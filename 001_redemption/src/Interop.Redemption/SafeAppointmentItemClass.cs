@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("620D55B0-F2FB-464E-A278-B4308DB1DB2B"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("620D55B0-F2FB-464E-A278-B4308DB1DB2B"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SafeAppointmentItemClass : ISafeAppointmentItem, SafeAppointmentItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xbadbad)]

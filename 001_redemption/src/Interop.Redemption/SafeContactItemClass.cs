@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("4FD5C4D3-6C15-4EA0-9EB9-EEE8FC74A91B"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("4FD5C4D3-6C15-4EA0-9EB9-EEE8FC74A91B"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SafeContactItemClass : ISafeContactItem, SafeContactItem
     {
         [DispId(0xbadbad), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -23,7 +23,7 @@ namespace Redemption
 			System.Guid tmpGUID = new System.Guid(new byte[] {47,63,142,107,174,138,130,68,132,146,75,187,247,16,0,206});
 			//retrieve the connection point
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

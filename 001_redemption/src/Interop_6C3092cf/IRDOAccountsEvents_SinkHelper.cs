@@ -26,7 +26,7 @@ namespace Redemption
 		{
 			if (m_AccountChangeDelegate != null)
 			{
-				m_AccountChangeDelegate((Redemption.RDOAccount)Account);
+				m_AccountChangeDelegate(Account);
 				return;
 			}
 		}
@@ -35,7 +35,7 @@ namespace Redemption
 		{
 			if (m_AccountAddDelegate != null)
 			{
-				m_AccountAddDelegate((Redemption.RDOAccount)Account);
+				m_AccountAddDelegate(Account);
 				return;
 			}
 		}
@@ -53,7 +53,7 @@ namespace Redemption
 		{
 			if (m_AccountBeforeRemoveDelegate != null)
 			{
-				m_AccountBeforeRemoveDelegate((Redemption.RDOAccount)Account);
+				m_AccountBeforeRemoveDelegate(Account);
 				return;
 			}
 		}

@@ -25,7 +25,7 @@ namespace Redemption
 		{
 			if (m_OnSyncItemDelegate != null)
 			{
-				m_OnSyncItemDelegate((Redemption.RDOSyncMessageItem)Item,out MailItem, ref Cancel);
+				m_OnSyncItemDelegate(Item,out MailItem, ref Cancel);
 				return;
 			}
 		}
@@ -34,7 +34,7 @@ namespace Redemption
 		{
 			if (m_OnSyncHiddenItemDelegate != null)
 			{
-				m_OnSyncHiddenItemDelegate((Redemption.RDOSyncMessageItem)Item,out MailItem, ref Cancel);
+				m_OnSyncHiddenItemDelegate(Item,out MailItem, ref Cancel);
 				return;
 			}
 		}
@@ -43,7 +43,7 @@ namespace Redemption
 		{
 			if (m_OnSyncFolderDelegate != null)
 			{
-				m_OnSyncFolderDelegate((Redemption.RDOSyncFolderItem)Folder, ref Cancel);
+				m_OnSyncFolderDelegate(Folder, ref Cancel);
 				return;
 			}
 		}
@@ -52,7 +52,7 @@ namespace Redemption
 		{
 			if (m_OnProgressDelegate != null)
 			{
-				m_OnProgressDelegate((int)State, (int)Param, ref Cancel);
+				m_OnProgressDelegate(State, Param, ref Cancel);
 				return;
 			}
 		}

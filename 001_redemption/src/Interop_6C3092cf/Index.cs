@@ -23,7 +23,7 @@ namespace Redemption
 			System.Guid tmpGUID = new System.Guid(new byte[] {209,125,21,69,245,206,252,78,153,248,121,112,147,76,197,93});
 			//retrieve the connection point
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Collections;
     using System.Runtime.InteropServices;
 
-    [Guid("202A5098-5551-4F67-934F-B1747040507C"), TypeLibType((short)0x1040), ComImport]
+    [Guid("202A5098-5551-4F67-934F-B1747040507C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOTaskRequestItem : IRDOMail
     {
         [DispId(2)]
@@ -62,7 +62,7 @@ namespace Redemption
         RDOTaskItem GetAssociatedTask([In] bool AddToTaskList);
     }
 
-    [Guid("39C8B828-B3AD-42CF-AFAF-81C872FB21B3"), TypeLibType((short)0x1040), ComImport]
+    [Guid("39C8B828-B3AD-42CF-AFAF-81C872FB21B3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOTimezone
     {
         [DispId(0x6002000a)]
@@ -75,7 +75,7 @@ namespace Redemption
         DateTime StandardDateForYear([In, MarshalAs(UnmanagedType.Struct)] object YearOrDate);
     }
 
-    [Guid("7925DDB9-1BA4-4D2B-BB74-42CB7AA2BE15"), TypeLibType((short)0x1040), ComImport]
+    [Guid("7925DDB9-1BA4-4D2B-BB74-42CB7AA2BE15"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOTimezoneAdjustmentRules : IEnumerable
     {
         [DispId(0x60020002)]
@@ -86,7 +86,7 @@ namespace Redemption
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("B947D1ED-3F3C-4E70-AAE7-57C36AF61ED6"), TypeLibType((short)0x1040), ComImport]
+    [Guid("B947D1ED-3F3C-4E70-AAE7-57C36AF61ED6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOTimezones : IEnumerable
     {
         [DispId(0x60020001)]
@@ -98,12 +98,12 @@ namespace Redemption
         DateTime LocalTimeToUTC([In] DateTime Value);
         [DispId(0x60020005)]
         DateTime UTCToLocalTime([In] DateTime Value);
-        [DispId(-4), TypeLibFunc((short)0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("FBBFC775-7140-411D-903A-EEFBBDA3EE0F"), TypeLibType((short)0x1040), ComImport]
+    [Guid("FBBFC775-7140-411D-903A-EEFBBDA3EE0F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOUserProperties : IEnumerable
     {
         [DispId(0x60020001)]
@@ -117,32 +117,32 @@ namespace Redemption
         [DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOUserProperty Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [DispId(-4), TypeLibFunc((short)0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60020007)]
         bool AddDefaultFormProperties();
     }
 
-    [Guid("51E98852-76F2-4288-B110-BE04F4261109"), TypeLibType((short)0x1040), ComImport]
+    [Guid("51E98852-76F2-4288-B110-BE04F4261109"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOUserProperty
     {
         [DispId(0x6002000b)]
         void Delete();
     }
 
-    [Guid("1EC95443-E07D-4215-9118-43A60941995A"), ComImport, TypeLibType((short)0x1040)]
+    [Guid("1EC95443-E07D-4215-9118-43A60941995A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOWeatherForecastCollection : IEnumerable
     {
         [DispId(0x60020001)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOWeatherForecast Item([In] int Index);
-        [DispId(-4), TypeLibFunc((short)0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("A356B3E5-E8EA-4E44-8225-AB3C485DA531"), TypeLibType((short)0x1040), ComImport]
+    [Guid("A356B3E5-E8EA-4E44-8225-AB3C485DA531"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDOWeatherLocation
     {
         [DispId(0x60020004)]
@@ -152,18 +152,18 @@ namespace Redemption
         RDOWeatherConditions GetCurrentConditions();
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("6A005F3E-7B33-402B-9C6C-1FC67FF206C7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6A005F3E-7B33-402B-9C6C-1FC67FF206C7")]
     public interface IRDOWeatherLocations : IRDOWeatherLocationsStatic
     {
-        [DispId(-4), TypeLibFunc((short)0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60020005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         new RDOWeatherLocation Item([In, MarshalAs(UnmanagedType.Struct)] object IndexNameCode);
-        [DispId(0x60020004), TypeLibFunc((short)0x40)]
+        [DispId(0x60020004), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void _Reserved1();
-        [TypeLibFunc((short)0x40), DispId(0x60020006)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)]
         new void _Reserved2();
         [DispId(0x60030000)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -174,22 +174,22 @@ namespace Redemption
         void Clear();
     }
 
-    [ComImport, Guid("53A11E5B-A07D-4E9A-9EA3-B903295E8A12"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("53A11E5B-A07D-4E9A-9EA3-B903295E8A12"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOWeatherLocationsStatic : IEnumerable
     {
-        [DispId(-4), TypeLibFunc((short)0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60020005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOWeatherLocation Item([In, MarshalAs(UnmanagedType.Struct)] object IndexNameCode);
-        [DispId(0x60020004), TypeLibFunc((short)0x40)]
+        [DispId(0x60020004), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _Reserved1();
-        [TypeLibFunc((short)0x40), DispId(0x60020006)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)]
         void _Reserved2();
     }
 
-    [TypeLibType((short)0x1040), Guid("9F11E54E-13F7-42D5-9BE8-5973BAE94B69"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9F11E54E-13F7-42D5-9BE8-5973BAE94B69"), ComImport]
     public interface IRDOWeatherServices
     {
         [DispId(0x60020000)]
@@ -199,7 +199,7 @@ namespace Redemption
         void Save();
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
     public interface IRTFEditor : IPlainTextEditor
     {
         [DispId(1)]

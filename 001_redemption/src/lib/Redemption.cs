@@ -9,7 +9,7 @@ namespace Redemption
 {
     [ComImport]
     [Guid("CE2FA5A0-AC17-413A-AFC5-5E8A76CBAD61")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDONickName
     {
         [DispId(0x60020006)]
@@ -22,7 +22,7 @@ namespace Redemption
     }
     [ComImport]
     [Guid("61B2B0C1-5F1C-4DB8-8FF4-CF9BCB7C834B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDONicknames : IEnumerable
     {
         [DispId(0x60020003)]
@@ -49,7 +49,7 @@ namespace Redemption
     }
     [ComImport]
     [Guid("94D01B27-C94A-4C66-92EF-7C2339AB4585")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOOutOfOfficeAssistant
     {
         [DispId(0x6002000F)]
@@ -61,7 +61,7 @@ namespace Redemption
     }
     [ComImport]
     [Guid("EA7B67A0-E213-49BD-9369-3E9970245286")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOPOP3Account : IRDOAccount
     {
         [DispId(12)]
@@ -70,16 +70,16 @@ namespace Redemption
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
-        [TypeLibFunc(0x40), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod3();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(20)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(20)]
         void _ReservedMethod4();
-        [DispId(21), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(21), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod5();
     }
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7A8CF13A-2B5B-4367-8787-5BC440E4188D")]
     public interface IRDOPSTAccount : IRDOMAPIAccount
     {
@@ -89,15 +89,15 @@ namespace Redemption
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
-        [TypeLibFunc(0x40), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod3();
-        [DispId(20), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(20), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod4();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(21), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(21), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod5();
     }
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("127790E5-B84E-44C5-9AFF-0EE04C3BBC64")]
     public interface IRDOPicture
     {
@@ -105,7 +105,7 @@ namespace Redemption
         [DispId(0x60020000)]
         void SaveAsFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
     }
-    [ComImport, Guid("3FE12D4F-CD08-4DAC-9DBB-D3107C63A169"), TypeLibType(4160)]
+    [ComImport, Guid("3FE12D4F-CD08-4DAC-9DBB-D3107C63A169"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOMeetingItem : IRDOMail
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -162,7 +162,7 @@ namespace Redemption
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOAppointmentItem GetAssociatedAppointment([In] bool AddToCalendar);
     }
-    [Guid("5BA25695-866B-4043-8387-5E523079EB9A"), TypeLibType(4160), ComImport]
+    [Guid("5BA25695-866B-4043-8387-5E523079EB9A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IRDONoteItem : IRDOMail
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

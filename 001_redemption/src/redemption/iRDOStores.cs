@@ -5,7 +5,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("8AE3D19C-C58A-4AF0-94D3-9255F3417E33"), TypeLibType(4160)]
+    [ComImport, Guid("8AE3D19C-C58A-4AF0-94D3-9255F3417E33"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface iRDOStores : IEnumerable
     {
         [DispId(3)]
@@ -29,7 +29,7 @@ namespace Redemption
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOFolder GetDefaultFolder([In] int rdoDefaultFolder);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(-4), TypeLibFunc(0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -11,7 +11,7 @@ namespace Redemption
     public class RDORecurrencePatternClass : IRDORecurrencePattern, RDORecurrencePattern
     {
         [DispId(1610743837)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern RDOMail GetOccurence([In][MarshalAs(UnmanagedType.Struct)] object StartDateOrIndex);

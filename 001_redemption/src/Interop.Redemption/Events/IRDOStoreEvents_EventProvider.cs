@@ -47,7 +47,7 @@ namespace Redemption
             
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out point);
 			
-			m_ConnectionPoint = (IConnectionPoint)point;
+			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

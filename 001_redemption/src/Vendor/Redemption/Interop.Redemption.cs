@@ -6,7 +6,7 @@ namespace Redemption
     using System.Collections;
     
     
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("343CD7FE-4D83-4454-93C1-2154A8054D10")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
@@ -14,101 +14,101 @@ namespace Redemption
     public class RDODocumentItemClass : IRDODocumentItem, RDODocumentItem, IRDOMailEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(2)))]
+        [DispId(2)]
         public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(4)))]
+        [DispId(4)]
         public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] object UseUnicode);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(1)))]
+        [DispId(1)]
         public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(5)))]
+        [DispId(5)]
         public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(6)))]
+        [DispId(6)]
         public virtual extern void Save();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(70)))]
+        [DispId(70)]
         public virtual extern void Send();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(71)))]
+        [DispId(71)]
         public virtual extern void Import([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(72)))]
+        [DispId(72)]
         public virtual extern void SaveAs([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(55)))]
+        [DispId(55)]
         public virtual extern void Delete([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object DeleteFlags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(68)))]
+        [DispId(68)]
         public virtual extern RDOMail Move([MarshalAs(UnmanagedType.Interface)] [In()] RDOFolder DestFolder);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(74)))]
+        [DispId(74)]
         public virtual extern RDOMail Reply();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(75)))]
+        [DispId(75)]
         public virtual extern RDOMail ReplyAll();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(76)))]
+        [DispId(76)]
         public virtual extern RDOMail Forward();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(83)))]
+        [DispId(83)]
         public virtual extern void AbortSubmit();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(84)))]
+        [DispId(84)]
         public virtual extern void Display([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Modal, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(85)))]
+        [DispId(85)]
         public virtual extern void PrintOut([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(86)))]
+        [DispId(86)]
         public virtual extern void DoAction([In()] rdoMessageAction Action, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(87)))]
+        [DispId(87)]
         public virtual extern void DesignForm([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809507)))]
+        [DispId(1610809507)]
         public virtual extern void SetProps([MarshalAs(UnmanagedType.Struct)] [In()] object PropertyTagsArray, [MarshalAs(UnmanagedType.Struct)] [In()] object ValuesArray);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809506)))]
+        [DispId(1610809506)]
         public virtual extern System.Array GetProps([MarshalAs(UnmanagedType.Struct)] [In()] object Tags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809505)))]
+        [DispId(1610809505)]
         public virtual extern void CreateConversationIndex([MarshalAs(UnmanagedType.Interface)] [In()] RDOMail ParentMessage, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object SubjectPrefix);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809498)))]
+        [DispId(1610809498)]
         public virtual extern void MarkRead([In()] bool SuppressReceipt);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610874880)))]
+        [DispId(1610874880)]
         public virtual extern void SetDocument([MarshalAs(UnmanagedType.BStr)] [In()] string FileName);
         public virtual extern RDOAttachments Attachments { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         public virtual extern string Body { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -126,26 +126,26 @@ namespace Redemption
     public class RDOEASAccountClass : IRDOEASAccount, RDOEASAccount {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(12)))]
+        [DispId(12)]
         public virtual extern void Delete();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(14)))]
+        [DispId(14)]
         public virtual extern void Save();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(19)))]
+        [DispId(19)]
         public virtual extern void _ReservedMethod3();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(20)))]
+        [DispId(20)]
         public virtual extern void _ReservedMethod4();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(21)))]
+        [DispId(21)]
         public virtual extern void _ReservedMethod5();
     }
     
@@ -156,52 +156,52 @@ namespace Redemption
     public class RDOEASStoreClass : IRDOEASStore, RDOEASStore, IRDOStoreEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(2)))]
+        [DispId(2)]
         public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(4)))]
+        [DispId(4)]
         public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object UseUnicode);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(1)))]
+        [DispId(1)]
         public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(5)))]
+        [DispId(5)]
         public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(6)))]
+        [DispId(6)]
         public virtual extern void Save();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(105)))]
+        [DispId(105)]
         public virtual extern RDOFolder GetDefaultFolder([In()] rdoDefaultFolders FolderType);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(106)))]
+        [DispId(106)]
         public virtual extern void AbortSubmit([MarshalAs(UnmanagedType.BStr)] [In()] string MessageEntryID);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(108)))]
+        [DispId(108)]
         public virtual extern bool CompareEntryIDs([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID1, [MarshalAs(UnmanagedType.BStr)] [In()] string EntryID2);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(7)))]
+        [DispId(7)]
         public virtual extern RDOMail GetMessageFromID([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Flags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(8)))]
+        [DispId(8)]
         public virtual extern RDOFolder GetFolderFromID([MarshalAs(UnmanagedType.BStr)] [In()] string EntryID, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Flags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(11)))]
+        [DispId(11)]
         public virtual extern void Remove();
     }
     
@@ -212,106 +212,106 @@ namespace Redemption
     public class RDOEncryptedMessageClass : IRDOEncryptedMessage, RDOEncryptedMessage, IRDOMailEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(2)))]
+        [DispId(2)]
         public virtual extern int GetIDsFromNames([MarshalAs(UnmanagedType.BStr)] [In()] string GUID, [MarshalAs(UnmanagedType.Struct)] [In()] object ID);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(4)))]
+        [DispId(4)]
         public virtual extern PropList GetPropList([In()] int Flags, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object UseUnicode);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(1)))]
+        [DispId(1)]
         public virtual extern NamedProperty GetNamesFromIDs([MarshalAs(UnmanagedType.IUnknown)] [In()] object MAPIProp, [In()] int PropTag);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(5)))]
+        [DispId(5)]
         public virtual extern void CopyTo([MarshalAs(UnmanagedType.Struct)] [In()] object DestObj);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(6)))]
+        [DispId(6)]
         public virtual extern void Save();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(70)))]
+        [DispId(70)]
         public virtual extern void Send();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(71)))]
+        [DispId(71)]
         public virtual extern void Import([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(72)))]
+        [DispId(72)]
         public virtual extern void SaveAs([MarshalAs(UnmanagedType.BStr)] [In()] string Path, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Type);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(55)))]
+        [DispId(55)]
         public virtual extern void Delete([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object DeleteFlags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(68)))]
+        [DispId(68)]
         public virtual extern RDOMail Move([MarshalAs(UnmanagedType.Interface)] [In()] RDOFolder DestFolder);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(74)))]
+        [DispId(74)]
         public virtual extern RDOMail Reply();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(75)))]
+        [DispId(75)]
         public virtual extern RDOMail ReplyAll();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(76)))]
+        [DispId(76)]
         public virtual extern RDOMail Forward();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(83)))]
+        [DispId(83)]
         public virtual extern void AbortSubmit();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(84)))]
+        [DispId(84)]
         public virtual extern void Display([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Modal, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(85)))]
+        [DispId(85)]
         public virtual extern void PrintOut([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(86)))]
+        [DispId(86)]
         public virtual extern void DoAction([In()] rdoMessageAction Action, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(87)))]
+        [DispId(87)]
         public virtual extern void DesignForm([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWnd);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809507)))]
+        [DispId(1610809507)]
         public virtual extern void SetProps([MarshalAs(UnmanagedType.Struct)] [In()] object PropertyTagsArray, [MarshalAs(UnmanagedType.Struct)] [In()] object ValuesArray);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809506)))]
+        [DispId(1610809506)]
         public virtual extern System.Array GetProps([MarshalAs(UnmanagedType.Struct)] [In()] object Tags);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809505)))]
+        [DispId(1610809505)]
         public virtual extern void CreateConversationIndex([MarshalAs(UnmanagedType.Interface)] [In()] RDOMail ParentMessage, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object SubjectPrefix);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610809498)))]
+        [DispId(1610809498)]
         public virtual extern void MarkRead([In()] bool SuppressReceipt);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(1610874880)))]
+        [DispId(1610874880)]
         public virtual extern RDOMail GetDecryptedMessage();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(((int)(1610874883)))]
+        [DispId(1610874883)]
         public virtual extern void ViewCertificate([MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object ParentWindow);
         public virtual extern RDOAttachments Attachments { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         public virtual extern string Body { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -330,12 +330,12 @@ namespace Redemption
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(1610743808)))]
+        [DispId(1610743808)]
         public virtual extern RDOException Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(((int)(-4)))]
+        [DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
     }
 }

@@ -38,13 +38,13 @@ namespace Redemption {
         public virtual extern void Remove([In] int Index, [In][Optional][MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(256)))]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743821)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RDOMail _Restore([In][MarshalAs(UnmanagedType.Struct)] object Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -67,7 +67,7 @@ namespace Redemption {
         public virtual extern void RemoveMultiple([In][MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In][Optional][MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743827)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern RDOMail _Restore2([In][MarshalAs(UnmanagedType.Struct)] object Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -78,27 +78,27 @@ namespace Redemption {
         public virtual extern void MoveMultiple([In][MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In][MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743828)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder1();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743829)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder2();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743830)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder3();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743831)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder4();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743832)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder5();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743833)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder6();
         public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [IndexerName("ItemAt")]

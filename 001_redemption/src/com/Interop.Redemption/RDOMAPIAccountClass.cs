@@ -16,15 +16,15 @@ namespace Redemption {
         public virtual extern void Save();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _ReservedMethod3();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _ReservedMethod4();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _ReservedMethod5();
     }
 }

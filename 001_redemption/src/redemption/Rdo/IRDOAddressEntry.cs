@@ -6,7 +6,7 @@ namespace Redemption
     
     
     [Guid("4819D689-AFDF-4A6D-8CD5-6B0D484FE9D1")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAddressEntry : _MAPIProp
     {
@@ -39,7 +39,7 @@ namespace Redemption
         string GetFreeBusy([In] DateTime Start, [In] int MinPerChar, [In] [MarshalAs(UnmanagedType.Struct)] [Optional()] object CompleteFormat);
         
         [DispId(775)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UpdateFreeBusy();
         
         [DispId(1610809363)]

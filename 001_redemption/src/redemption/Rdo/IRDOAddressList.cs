@@ -6,7 +6,7 @@ namespace Redemption
     
     
     [Guid("EB3836E5-3937-4E85-9FF9-93F7E659052C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAddressList : _MAPIProp
     {

@@ -6,7 +6,7 @@ namespace Redemption
     
     
     [Guid("B5718B76-9CE9-4111-993E-8EE0D9977EA8")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAddressListSearch
     {

@@ -7,7 +7,7 @@ namespace Redemption
     
     
     [Guid("C8E7C686-F6C5-4023-82F6-F53C9EFAC528")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAddressLists : System.Collections.IEnumerable
     {
@@ -33,7 +33,7 @@ namespace Redemption
         RDOAddressList Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(256)))]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }

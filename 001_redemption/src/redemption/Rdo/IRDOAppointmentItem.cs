@@ -6,7 +6,7 @@ namespace Redemption
     
     
     [Guid("4959BA11-F9D0-4E57-AA7E-125636EEE44A")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAppointmentItem : IRDOMail
     {

@@ -6,7 +6,7 @@ namespace Redemption
     
     
     [Guid("5C3D4791-B887-490E-8253-CCC0BC7E15C9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOAttachment : _MAPIProp
     {

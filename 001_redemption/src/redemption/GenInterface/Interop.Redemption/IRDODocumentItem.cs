@@ -5,7 +5,7 @@ namespace Redemption
 {
     [ComImport]
     [Guid("681445D9-680F-4B3E-8043-C9A520273D9E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDODocumentItem : IRDOMail
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

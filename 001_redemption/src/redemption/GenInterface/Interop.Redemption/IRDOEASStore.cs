@@ -5,7 +5,7 @@ namespace Redemption
 {
     [ComImport]
     [Guid("4F3C75CF-DD03-43BD-BBA2-FE11F454A11E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOEASStore : IRDOStore2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace Redemption
 {
     [ComImport]
     [Guid("5E59D205-F949-417C-A62B-24A7AAEA36AC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOEncryptedMessage : IRDOMail
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace Redemption
 {
     [ComImport]
     [Guid("6C22A322-0020-42AF-9B5A-ECCBCEB6F64B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOExceptions : System.Collections.IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

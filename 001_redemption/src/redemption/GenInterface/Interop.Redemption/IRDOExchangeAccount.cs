@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Redemption
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2D33AB7B-8BDD-49DA-8754-B422EA10A922")]
     public interface IRDOExchangeAccount : IRDOMAPIAccount
     {
@@ -17,17 +17,17 @@ namespace Redemption
         void Save();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(19)]
         void _ReservedMethod3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(20)]
         void _ReservedMethod4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(21)]
         void _ReservedMethod5();
     }

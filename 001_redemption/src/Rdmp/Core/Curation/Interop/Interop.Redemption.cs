@@ -47,7 +47,7 @@ namespace Redemption
         [DispId(0x300)]
         void Update([Optional, In, MarshalAs(UnmanagedType.Struct)] object MakePermanent, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Refresh);
         [DispId(0x307)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UpdateFreeBusy();
         [DispId(2)]
         void Cleanup();
@@ -183,7 +183,7 @@ namespace Redemption
         public virtual extern string GetFreeBusy([In] DateTime Start, [In] int MinPerChar, [Optional, In, MarshalAs(UnmanagedType.Struct)] object CompleteFormat);
         [DispId(0x300), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Update([Optional, In, MarshalAs(UnmanagedType.Struct)] object MakePermanent, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Refresh);
-        [DispId(0x307), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(0x40)]
+        [DispId(0x307), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void UpdateFreeBusy();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         public virtual extern void Cleanup();
