@@ -196,7 +196,7 @@ namespace Redemption
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Redemption.IRDOStoresEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class RDOStoresClass : Redemption.iRDOStores, Redemption.RDOStores, Redemption.IRDOStoresEvents_Event, System.Collections.IEnumerable
+    public class RDOStoresClass : Redemption.IRDOStores, Redemption.RDOStores, Redemption.IRDOStoresEvents_Event, System.Collections.IEnumerable
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]

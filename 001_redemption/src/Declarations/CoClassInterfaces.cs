@@ -552,7 +552,7 @@ namespace Redemption
     {
     }
 
-    public interface RDOStores : iRDOStores, IRDOStoresEvents_Event
+    public interface RDOStores : IRDOStores, IRDOStoresEvents_Event
     {
     }
 

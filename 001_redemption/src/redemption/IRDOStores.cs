@@ -6,7 +6,7 @@ namespace Redemption
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("8AE3D19C-C58A-4AF0-94D3-9255F3417E33"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface iRDOStores : IEnumerable
+    public interface IRDOStores : IEnumerable
     {
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
