@@ -28,12 +28,12 @@ namespace PrinoVex.Migration.Dedupe
 
         private int m_iDup, m_iItm;		//it counts the total number of items and duplicate items in the pstfile.
         private bool m_blDemo;
-        private bool p_ChkbxTasks = false;
-        private bool p_ChkbxCalendar = false;
-        private bool p_ChkbxJournal = false;
-        private bool p_ChkbxMails = false;
-        private bool p_ChkbxNotes = false;
-        private bool p_ChkbxContacts = false;
+        private bool m_blTasks = false;
+        private bool m_blCalendar = false;
+        private bool m_blJournal = false;
+        private bool m_blMails = false;
+        private bool m_blNotes = false;
+        private bool m_blContacts = false;
         private bool m_rbtAcrossFldr = false;
 
         private string m_strSourcePstPath = null;               //contain the complete pstfile path.
@@ -60,16 +60,16 @@ namespace PrinoVex.Migration.Dedupe
 
         #region Constructors
         //Initialize the required variables.
-        public RedemptionClass(bool f_ChkbxTasks, bool f_ChkbxCalendar, bool f_ChkbxJournal, bool f_ChkbxMails, bool f_ChkbxNotes, bool f_ChkbxContacts, bool p_blDemo, bool p_rbtAcrossFldr)
+        public RedemptionClass(bool p_blTasks, bool p_blCalendar, bool p_blJournal, bool p_blMails, bool p_blNotes, bool p_blContacts, bool p_blDemo, bool p_rbtAcrossFldr)
         {
             m_blDemo = false;
 
-            p_ChkbxTasks = false;
-            p_ChkbxCalendar = false;
-            p_ChkbxJournal = false;
-            p_ChkbxMails = false;
-            p_ChkbxNotes = false;
-            p_ChkbxContacts = false;
+            m_blTasks = false;
+            m_blCalendar = false;
+            m_blJournal = false;
+            m_blMails = false;
+            m_blNotes = false;
+            m_blContacts = false;
 
             m_rbtAcrossFldr = false;
 
@@ -80,13 +80,13 @@ namespace PrinoVex.Migration.Dedupe
             m_fileExists = new ListDictionary();
 
             Application.DoEvents();
-            p_ChkbxTasks = f_ChkbxTasks;
-            p_ChkbxCalendar = f_ChkbxCalendar;
-            p_ChkbxJournal = f_ChkbxJournal;
-            p_ChkbxMails = f_ChkbxMails;
-            p_ChkbxNotes = f_ChkbxNotes;
+            m_blTasks = p_blTasks;
+            m_blCalendar = p_blCalendar;
+            m_blJournal = p_blJournal;
+            m_blMails = p_blMails;
+            m_blNotes = p_blNotes;
             Application.DoEvents();
-            p_ChkbxContacts = f_ChkbxContacts;
+            m_blContacts = p_blContacts;
 
             m_blDemo = p_blDemo;
             m_rbtAcrossFldr = p_rbtAcrossFldr;
@@ -146,20 +146,20 @@ namespace PrinoVex.Migration.Dedupe
         }
 
         //Merge items of the folders of the pst
-        private void mergePSTItems(RDOPstStore sourceStore, RDOFolder rdoSearchFolder)
+        private void mergePSTItems(RDOPstStore sourceStore, RDOFolder rdoSourceFolder)
         {
             try
             {
                 Application.DoEvents();
-                mergePSTExec(sourceStore, rdoSearchFolder);
-                if (rdoSearchFolder.Folders.Count > 0)
+                mergePSTExec(sourceStore, rdoSourceFolder);
+                if (rdoSourceFolder.Folders.Count > 0)
                 {
                     Application.DoEvents();
-                    for (int j = 1; j <= rdoSearchFolder.Folders.Count; j++)
+                    for (int j = 1; j <= rdoSourceFolder.Folders.Count; j++)
                     {
                         Application.DoEvents();
-                        RDOFolder sourceFolder = rdoSearchFolder.Folders[j];
-                        mergePSTItems(sourceStore, sourceFolder);
+                        RDOFolder subFolder = rdoSourceFolder.Folders[j];
+                        mergePSTItems(sourceStore, subFolder);
                     }
                 }
             }
@@ -177,7 +177,6 @@ namespace PrinoVex.Migration.Dedupe
                 string sDirectoryPath = Path.GetDirectoryName(p_strDestPstPath);
                 string sPstName = createDestinationFile(p_strDestPstPath);
                 m_strFullPSTpath = Path.Combine(sDirectoryPath, sPstName);
-                p_strDestPstPath.Trim();
                 m_objDestRDOSession = new RDOSession();
                 m_objDestinationStore = m_objDestRDOSession.LogonPstStore(m_strFullPSTpath,1, sPstName, null);
                 Application.DoEvents();
@@ -221,7 +220,6 @@ namespace PrinoVex.Migration.Dedupe
         {
             try
             {
-                string strFinalPath = null;
                 if (File.Exists(p_strPathToSave))
                 {
                     //get the filename with extension
@@ -233,10 +231,9 @@ namespace PrinoVex.Migration.Dedupe
                     //get the fllename without extension e.g Microsoft.vhd.. it return Microsoft
                     string filenameonly = Path.GetFileNameWithoutExtension(p_strPathToSave);
 
-                    string kfldNomefn = Path.GetDirectoryName(p_strPathToSave);
-                    filenamewithext = getNewPstName(kfldNomefn, filenameonly, extension);
-                    strFinalPath = filenamewithext;
-                    m_strnwPSTname = strFinalPath;
+                    string directoryname = Path.GetDirectoryName(p_strPathToSave);
+                    filenamewithext = getNewPstName(directoryname, filenameonly, extension);
+                    m_strnwPSTname = filenamewithext;
                 }
             }
             catch (Exception errEx)
@@ -251,9 +248,9 @@ namespace PrinoVex.Migration.Dedupe
             string sFileName = null;
             try
             {
-                for (int ikk = 1; ikk < 100; ikk++)
+                for (int iNumber = 1; iNumber < 100; iNumber++)
                 {
-                    sFileName = null; sFileName = p_strPstName + "(" + ikk + ")" + p_Extension;
+                    sFileName = p_strPstName + "(" + iNumber + ")" + p_Extension;
 
                     string sNewPath = Path.Combine(p_strDestPath, sFileName);
                     if (!File.Exists(sNewPath)) { break; }
@@ -311,19 +308,19 @@ namespace PrinoVex.Migration.Dedupe
 
         //it execute the merge the items in the pstfile.
         //param.. sourcefolder-which folder items you wnat to merge.
-        private void mergePSTExec(RDOPstStore sourceStore, RDOFolder rdoSearchFolder)
+        private void mergePSTExec(RDOPstStore sourceStore, RDOFolder rdoSourceFolder)
         {
             m_lstFldrName = new ListDictionary();
             RDOFolder destFolder = null;
 
             try
             {
-                for (int i = 1; i <= rdoSearchFolder.Items.Count; i++)
+                for (int i = 1; i <= rdoSourceFolder.Items.Count; i++)
                 {
                     Application.DoEvents();
                     try
                     {
-                        RDOMail srcItem = rdoSearchFolder.Items[i];
+                        RDOMail srcItem = rdoSourceFolder.Items[i];
                         if(null!=srcItem)
                         {
                             Application.DoEvents();
@@ -376,14 +373,14 @@ namespace PrinoVex.Migration.Dedupe
                 switch (getMessageClass(mailItem.MessageClass))
                 {
                     case 1:
-                        if(p_ChkbxMails== true)
+                        if (m_blMails)
                         {
                             Application.DoEvents();
                             mergeMailItems(rdoDestFolder, mailItem);
                         }
                         break;
                     case 2:
-                        if (p_ChkbxContacts == true)
+                        if (m_blContacts)
                         {
                             if (mailItem.MessageClass=="IPM.DistList")
                             {
@@ -398,35 +395,35 @@ namespace PrinoVex.Migration.Dedupe
                         }
                         break;
                     case 3:
-                        if (p_ChkbxTasks == true)
+                        if (m_blTasks)
                         {
                             Application.DoEvents();
                             mergeTaskItems(rdoDestFolder, (RDOTaskItem)mailItem);
                         }
                         break;
                     case 4:
-                        if (p_ChkbxCalendar == true)
+                        if (m_blCalendar)
                         {
                             Application.DoEvents();
                             mergeCalenderItems(rdoDestFolder, (RDOAppointmentItem)mailItem);
                         }
                         break;
                     case 5:
-                        if (p_ChkbxNotes == true)
+                        if (m_blNotes)
                         {
                             Application.DoEvents();
                             mergeNoteItems(rdoDestFolder, (RDONoteItem)mailItem);
                         }
                         break;
                     case 6:
-                        if (p_ChkbxJournal == true)
+                        if (m_blJournal)
                         {
                             Application.DoEvents();
                             mergeJournalItems(rdoDestFolder, (RDOJournalItem)mailItem);
                         }
                         break;
                     default:
-                        if (p_ChkbxMails == true)
+                        if (m_blMails)
                         {
                             Application.DoEvents();
                             mergeMailItems(rdoDestFolder, mailItem);
@@ -537,14 +534,14 @@ namespace PrinoVex.Migration.Dedupe
         {
             RDOFolder parentFolder = null;
             RDOFolder tempFolder = null;
-            string kWrkString = @"\\";
+            string sDestPath = @"\\";
             string sFolderPath = "";
             string[] arName = null;
             string[] arrFldrPath = null;
             RDOFolder pstFolder = null;
-            string sRet = null;
-            string strhold = null;
-            int isType = 0;
+            string sRelPath = null;
+            string sSourcePath = null;
+            int iFolderType = 0;
             bool isFldrtypeDiff = false;
 
             try
@@ -569,67 +566,67 @@ namespace PrinoVex.Migration.Dedupe
                     Application.DoEvents();
                     tempFolder = null;
                     isFldrtypeDiff = false;
-                    kWrkString = kWrkString + arName[i] + @"\";
+                    sDestPath = sDestPath + arName[i] + @"\";
                     try
                     {
                         try
                         {
-                            sRet = kWrkString.TrimStart(new char[] { '\\' });
-                            if (sRet.IndexOf('\\') < 0)
-                                strhold = @"\\" + sourceStore.Name;
+                            sRelPath = sDestPath.TrimStart(new char[] { '\\' });
+                            if (sRelPath.IndexOf('\\') < 0)
+                                sSourcePath = @"\\" + sourceStore.Name;
                             else
                             {
                                 Application.DoEvents();
-                                sRet = sRet.Substring(sRet.IndexOf('\\'));
-                                strhold = @"\\" + sourceStore.Name + sRet;
+                                sRelPath = sRelPath.Substring(sRelPath.IndexOf('\\'));
+                                sSourcePath = @"\\" + sourceStore.Name + sRelPath;
                             }
-                            strhold = strhold.TrimEnd(new char[] { '\\' });
-                            pstFolder = m_SourceSession.GetFolderFromPath(strhold);
-                            isType = pstFolder.DefaultItemType;
+                            sSourcePath = sSourcePath.TrimEnd(new char[] { '\\' });
+                            pstFolder = m_SourceSession.GetFolderFromPath(sSourcePath);
+                            iFolderType = pstFolder.DefaultItemType;
                         }
                         catch
-                        { isType = rdoSourceFolder.DefaultItemType; }
-                        tempFolder = m_objDestRDOSession.GetFolderFromPath(kWrkString);
+                        { iFolderType = rdoSourceFolder.DefaultItemType; }
+                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sDestPath);
                         try
                         {
-                            if (!(tempFolder.DefaultItemType == isType))
+                            if (!(tempFolder.DefaultItemType == iFolderType))
                             {
                                 Application.DoEvents();
-                                string AddStr = kWrkString.TrimEnd(new char[] { '\\' });
-                                string extrachk1 = AddStr.Substring(0, AddStr.LastIndexOf('\\'));
-                                string extrachk2 = AddStr.Substring(AddStr.LastIndexOf('\\'));
-                                switch (isType)
+                                string sDestFolder = sDestPath.TrimEnd(new char[] { '\\' });
+                                string sAltPath = sDestFolder.Substring(0, sDestFolder.LastIndexOf('\\'));
+                                string sLeafName = sDestFolder.Substring(sDestFolder.LastIndexOf('\\'));
+                                switch (iFolderType)
                                 {
                                     case 0:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Mails";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Mails";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                     case 1:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Calendars";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Calendars";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                     case 2:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Contacts";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Contacts";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                     case 3:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Tasks";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Tasks";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                     case 4:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Journals";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Journals";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                     case 5:
-                                        extrachk1 = extrachk1 + extrachk2 + "_Notes";
-                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(extrachk1);
+                                        sAltPath = sAltPath + sLeafName + "_Notes";
+                                        tempFolder = m_objDestRDOSession.GetFolderFromPath(sAltPath);
                                         break;
                                 }
                             }
                         }
                         catch
                         { }
-                        if (tempFolder.DefaultItemType != isType)
+                        if (tempFolder.DefaultItemType != iFolderType)
                         {
                             if (tempFolder.Name.ToUpper() == rdoSourceFolder.Name.ToUpper())
                             {
@@ -646,7 +643,7 @@ namespace PrinoVex.Migration.Dedupe
                         sFolderName = sFolderName.Replace("%25", "%");
                         sFolderName = sFolderName.Replace("%5C", "\\");
                         Application.DoEvents();
-                        switch (isType)
+                        switch (iFolderType)
                         {
                             case 1:
                                 if (isFldrtypeDiff) sFolderName = sFolderName + "_Calendars";
@@ -829,14 +826,14 @@ namespace PrinoVex.Migration.Dedupe
         //Merge the distribution list item.
         //param.. rdodest - Destination folder name where the item needs to store
         //param.. rdocontact - item which is needs to store in the destination folder.
-        private void mergeDistributnItems(RDOFolder rdoDestFolder, RDODistListItem rdoContact)
+        private void mergeDistributnItems(RDOFolder rdoDestFolder, RDODistListItem rdoDistList)
         {
             int i = 0;
             string sFldrname = null;
             string sDistName = string.Empty;
             string sMemName = string.Empty;
             string memAddress = string.Empty;
-            string sCont = string.Empty;
+            string sItemKey = string.Empty;
 
             try
             {
@@ -846,48 +843,48 @@ namespace PrinoVex.Migration.Dedupe
                 sDistName = null;
                 sMemName = null;
                 memAddress = null;
-                sCont = null;
+                sItemKey = null;
 
                 #region Folder name
-                sFldrname = ((RDOFolder2)rdoContact.Parent).FolderPath;
+                sFldrname = ((RDOFolder2)rdoDistList.Parent).FolderPath;
                 sFldrname = sFldrname.TrimStart(new char[] { '\\' });
                 #endregion
 
                 #region distribution name
-                sDistName = rdoContact.DLName;
+                sDistName = rdoDistList.DLName;
                 if(sDistName== null){sDistName="";}
                 #endregion
-                for (int j = 0; j < rdoContact.MemberCount; j++)
+                for (int j = 0; j < rdoDistList.MemberCount; j++)
                 {
                     #region name
-                    sMemName = rdoContact.Members[j + 1].Name;
+                    sMemName = rdoDistList.Members[j + 1].Name;
                     if(sMemName == null){sMemName="";}
                     #endregion
 
                     #region Address
-                    memAddress = rdoContact.Members[j + 1].Address.ToString();
+                    memAddress = rdoDistList.Members[j + 1].Address.ToString();
                     if (memAddress == null) { memAddress = ""; }
                     #endregion
-                    sCont = sCont + "," + sMemName + "," + memAddress;
+                    sItemKey = sItemKey + "," + sMemName + "," + memAddress;
                 }
                 Application.DoEvents();
                 if (m_rbtAcrossFldr)//add the string to the dataTable.
-                { sCont = sDistName + sCont; }
+                { sItemKey = sDistName + sItemKey; }
                 else
-                { sCont = sFldrname + "," + sDistName + sCont; }
+                { sItemKey = sFldrname + "," + sDistName + sItemKey; }
                 #region hash key for destfile
-                string Hashstr1 = sCont;
-                sCont = sCont.Replace("'", "''");
-                DataRow[] foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sCont + "'");
+                string sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
+                DataRow[] foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
                 if (foundRows.Length < 1)
                 {
-                    if(Hashstr1!=null)
+                    if(sDuplicateStr!=null)
                     {
                         DataRow dr = m_DupItemsDataTable.NewRow();
-                        dr[0] = Hashstr1;
+                        dr[0] = sDuplicateStr;
                         m_DupItemsDataTable.Rows.Add(dr);
                     }
-                       copyMail((RDOMail)rdoContact, (RDOFolder2)rdoDestFolder);
+                       copyMail((RDOMail)rdoDistList, (RDOFolder2)rdoDestFolder);
                     i = 1;
                 }
                 else
@@ -900,12 +897,12 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFldrname.Contains(","))
                         { sFldrname = sFldrname.Replace(',', '_'); }
-                        if (rdoContact.Subject.Contains(","))
-                        { rdoContact.Subject = rdoContact.Subject.Replace(',', '_'); }
-                        if (rdoContact.SenderEmailAddress.Contains(","))
-                        { rdoContact.SenderEmailAddress = rdoContact.SenderEmailAddress.Replace(',', '_'); }
+                        if (rdoDistList.Subject.Contains(","))
+                        { rdoDistList.Subject = rdoDistList.Subject.Replace(',', '_'); }
+                        if (rdoDistList.SenderEmailAddress.Contains(","))
+                        { rdoDistList.SenderEmailAddress = rdoDistList.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFldrname + "," + rdoContact.Subject + "," + rdoContact.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFldrname + "," + rdoDistList.Subject + "," + rdoDistList.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -944,48 +941,48 @@ namespace PrinoVex.Migration.Dedupe
         public void mergeNoteItems(RDOFolder rdoFolder, RDONoteItem objNoteItem)
         {
             int i = 0;
-            string kstrChkData, Hashstr = null;
-            int L, M, iSec, iNextSec;
-            string kstDate, strMin, kwrkDated, kwrkDateA, kfldNom, kfldNom2 = null;
-            string rtnData1 = null;
+            string sSubject, sDuplicateStr = null;
+            int iPrevSec, iHour, iSec, iNextSec;
+            string sDay, strMin, sMonth, sHour, sNextSec, sPrevSec, sPrevDate, sNextDate, sFolderPath = null;
+            string sItemKey = null;
             
             try
             {
                 Application.DoEvents();
                 i = 0;
-                L = 0;
-                M = 0;
+                iPrevSec = 0;
+                iHour = 0;
                 iNextSec = 0;
-                kstDate = "";
-                kstrChkData = "";
-                kfldNom = "";
-                kfldNom2 = "";
-                kwrkDated = "";
-                kwrkDateA = "";
+                sDay = "";
+                sSubject = "";
+                sNextSec = "";
+                sPrevSec = "";
+                sMonth = "";
+                sHour = "";
                 strMin = "";
-                Hashstr = null;
+                sDuplicateStr = null;
 
                 if (string.IsNullOrEmpty(objNoteItem.Subject))
-                { kstrChkData = ""; }
+                { sSubject = ""; }
                 else
                 {
-                    kstrChkData = objNoteItem.Subject;
-                    kstrChkData = kstrChkData.Replace("'", "''");
+                    sSubject = objNoteItem.Subject;
+                    sSubject = sSubject.Replace("'", "''");
                 }
 
                 #region get The Date
-                kstDate = objNoteItem.ReceivedTime.Day.ToString();
-                kwrkDated = objNoteItem.ReceivedTime.Month.ToString();
+                sDay = objNoteItem.ReceivedTime.Day.ToString();
+                sMonth = objNoteItem.ReceivedTime.Month.ToString();
                 strMin = objNoteItem.ReceivedTime.Minute.ToString();
                 iSec = objNoteItem.ReceivedTime.Second;
-                M = objNoteItem.ReceivedTime.Hour;
-                if (M < 10)
+                iHour = objNoteItem.ReceivedTime.Hour;
+                if (iHour < 10)
                 {
-                    kwrkDateA = "0" + M.ToString();
+                    sHour = "0" + iHour.ToString();
                 }
                 else
                 {
-                    kwrkDateA = M.ToString();
+                    sHour = iHour.ToString();
                 }
                 if (strMin.Length < 2)
                 {
@@ -994,77 +991,77 @@ namespace PrinoVex.Migration.Dedupe
                 Application.DoEvents();
                 if (iSec > 0)
                 {
-                    L = iSec - 1;
-                    if (L < 10)
+                    iPrevSec = iSec - 1;
+                    if (iPrevSec < 10)
                     {
-                        kfldNom2 = "0" + L.ToString();
+                        sPrevSec = "0" + iPrevSec.ToString();
                     }
                     else
                     {
-                        kfldNom2 = L.ToString();
+                        sPrevSec = iPrevSec.ToString();
                     }
                 }
                 else
                 {
-                    L = iSec;
-                    kfldNom2 = "0" + L.ToString();
+                    iPrevSec = iSec;
+                    sPrevSec = "0" + iPrevSec.ToString();
                 }
                 if (iSec < 59)
                 {
                     iNextSec = iSec + 1;
                     if (iNextSec < 10)
                     {
-                        kfldNom = "0" + iNextSec.ToString();
+                        sNextSec = "0" + iNextSec.ToString();
                     }
-                    else { kfldNom = iNextSec.ToString(); }
+                    else { sNextSec = iNextSec.ToString(); }
                 }
                 else
                 {
-                    L = iSec;
-                    kfldNom = "0" + iNextSec.ToString();
+                    iPrevSec = iSec;
+                    sNextSec = "0" + iNextSec.ToString();
                 }
-                if (kstDate.Length < 2)
+                if (sDay.Length < 2)
                 {
-                    kstDate = "0" + kstDate;
+                    sDay = "0" + sDay;
                 }
-                if (kwrkDated.Length < 2)
+                if (sMonth.Length < 2)
                 {
-                    kwrkDated = "0" + kwrkDated;
+                    sMonth = "0" + sMonth;
                 }
                 Application.DoEvents();
                 StringBuilder mBuilder = new StringBuilder(100);
                 StringBuilder sBuilder = new StringBuilder(100);
-                mBuilder.AppendFormat("{0}-{1}-{2} {3}:{4}:{5}", objNoteItem.ReceivedTime.Year, kwrkDated, kstDate, kwrkDateA, strMin, kfldNom2);
-                sBuilder.AppendFormat("{0}-{1}-{2} {3}:{4}:{5}", objNoteItem.ReceivedTime.Year, kwrkDated, kstDate, kwrkDateA, strMin, kfldNom);
-                kwrkDated = mBuilder.ToString();
-                kwrkDateA = sBuilder.ToString();
+                mBuilder.AppendFormat("{0}-{1}-{2} {3}:{4}:{5}", objNoteItem.ReceivedTime.Year, sMonth, sDay, sHour, strMin, sPrevSec);
+                sBuilder.AppendFormat("{0}-{1}-{2} {3}:{4}:{5}", objNoteItem.ReceivedTime.Year, sMonth, sDay, sHour, strMin, sNextSec);
+                sPrevDate = mBuilder.ToString();
+                sNextDate = sBuilder.ToString();
                 #endregion
                 Application.DoEvents();
                 #region folder path
-                kfldNom = ((RDOFolder2)objNoteItem.Parent).FolderPath;
-                rtnData1 = null;
+                sFolderPath = ((RDOFolder2)objNoteItem.Parent).FolderPath;
+                sItemKey = null;
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = kwrkDateA + "," + kstrChkData.Trim();
+                    sItemKey = sNextDate + "," + sSubject.Trim();
                 }
                 else
                 {
-                    rtnData1 = kfldNom + "," + kwrkDateA + "," + kstrChkData.Trim();
+                    sItemKey = sFolderPath + "," + sNextDate + "," + sSubject.Trim();
                 }
                 #endregion
 
                 #region hash key for destfile
-                Hashstr = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
 
                 if (foundRows.Length < 1)
                 {
-                    if(Hashstr!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = Hashstr;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     copyMail((RDOMail)objNoteItem, (RDOFolder2)rdoFolder);
@@ -1078,14 +1075,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (objNoteItem.Subject.Contains(","))
                         { objNoteItem.Subject = objNoteItem.Subject.Replace(',', '_'); }
                         if (objNoteItem.SenderEmailAddress.Contains(","))
                         { objNoteItem.SenderEmailAddress = objNoteItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + objNoteItem.Subject + "," + objNoteItem.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objNoteItem.Subject + "," + objNoteItem.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -1122,59 +1119,58 @@ namespace PrinoVex.Migration.Dedupe
         public void mergeJournalItems(RDOFolder rdoFolder, RDOJournalItem objJournalItem)
         {
             int i = 0;
-            string kStr, kstrChkData, kwrkType, rtnData1, kfldNom, Hashstr = null;
-            DateTime kDateTime;
+            string sStartDate, sSubject, sType, sItemKey, sFolderPath, sDuplicateStr = null;
+            DateTime dtStart;
             try
             {
                 i = 0;
-                kstrChkData = "";
-                kwrkType = "";
-                Hashstr = null;
+                sSubject = "";
+                sType = "";
+                sDuplicateStr = null;
 
                 #region check for Subject
                 if (string.IsNullOrEmpty(objJournalItem.Subject))
-                { kstrChkData = ""; }
+                { sSubject = ""; }
                 else
                 {
-                    kstrChkData = objJournalItem.Subject;
-                    kstrChkData = kstrChkData.Replace("'", "''");
+                    sSubject = objJournalItem.Subject;
+                    sSubject = sSubject.Replace("'", "''");
                 }
                 #endregion
 
                 #region check fd type
                 if (string.IsNullOrEmpty(objJournalItem.Type))
-                { kwrkType = ""; }
+                { sType = ""; }
                 else
                 {
-                    kwrkType = objJournalItem.Type;
+                    sType = objJournalItem.Type;
                 }
                 #endregion
                 Application.DoEvents();
-                kDateTime = objJournalItem.Start;
-                kDateTime = kDateTime.AddSeconds(0);
-                kStr = ANSIDateFormat(kDateTime.Year, kDateTime.Month, kDateTime.Day, kDateTime.Hour, kDateTime.Minute, kDateTime.Second,false);
-                kfldNom = ((RDOFolder2)objJournalItem.Parent).FolderPath;
-                rtnData1 = null;
+                dtStart = objJournalItem.Start;
+                sStartDate = ANSIDateFormat(dtStart.Year, dtStart.Month, dtStart.Day, dtStart.Hour, dtStart.Minute, dtStart.Second,false);
+                sFolderPath = ((RDOFolder2)objJournalItem.Parent).FolderPath;
+                sItemKey = null;
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = kstrChkData.Trim() + "," + kwrkType.Trim() + "," + kStr;
+                    sItemKey = sSubject.Trim() + "," + sType.Trim() + "," + sStartDate;
                 }
                 else
                 {
-                    rtnData1 = kfldNom + "," + kstrChkData.Trim() + "," + kwrkType.Trim() + "," + kStr;
+                    sItemKey = sFolderPath + "," + sSubject.Trim() + "," + sType.Trim() + "," + sStartDate;
                 }
                 Application.DoEvents();
-                Hashstr = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
 
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
                 if (foundRows.Length < 1)
                 {
-                    if(Hashstr!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = Hashstr;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     copyMail((RDOMail)objJournalItem, (RDOFolder2)rdoFolder);
@@ -1188,14 +1184,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (objJournalItem.Subject.Contains(","))
                         { objJournalItem.Subject = objJournalItem.Subject.Replace(',', '_'); }
                         if (objJournalItem.SenderEmailAddress.Contains(","))
                         { objJournalItem.SenderEmailAddress = objJournalItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + objJournalItem.Subject + "," + objJournalItem.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objJournalItem.Subject + "," + objJournalItem.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -1230,59 +1226,59 @@ namespace PrinoVex.Migration.Dedupe
         //param.. objCalenderItem - item which is needs to store in the destination folder.
         internal void mergeCalenderItems(RDOFolder rdoFolder, RDOAppointmentItem objCalenderItem)
         {
-            string kstrChkData, kwrkType, kwrkChkData, rtnData1, kwrkFldr, kfldNom = null;
+            string sSubject, sLocation, sDuplicateStr, sItemKey, sStartDate, sFolderPath = null;
             int i = 0;
             try
             {
                 i = 0;
-                kstrChkData = null;
-                kwrkType = null;
-                kfldNom = null; 
-                kwrkFldr = null;
+                sSubject = null;
+                sLocation = null;
+                sFolderPath = null; 
+                sStartDate = null;
                 Application.DoEvents();
                 if (string.IsNullOrEmpty(objCalenderItem.Subject))
-                { kstrChkData = ""; }
+                { sSubject = ""; }
                 else
                 {
-                    kstrChkData = objCalenderItem.Subject;
-                    kstrChkData = kstrChkData.Trim();
-                    kstrChkData = kstrChkData.Replace("'", "''");
+                    sSubject = objCalenderItem.Subject;
+                    sSubject = sSubject.Trim();
+                    sSubject = sSubject.Replace("'", "''");
                 }
                 if (string.IsNullOrEmpty(objCalenderItem.Location))
-                { kwrkType = ""; }
+                { sLocation = ""; }
                 else
                 {
-                    kwrkType = objCalenderItem.Location;
-                    kwrkType = kwrkType.Replace("'", "''");
+                    sLocation = objCalenderItem.Location;
+                    sLocation = sLocation.Replace("'", "''");
                 }
                 Application.DoEvents();
-                DateTime kDateTime = objCalenderItem.Start;
-                kwrkFldr = ANSIDateFormat(kDateTime.Year, kDateTime.Month, kDateTime.Day, kDateTime.Hour, kDateTime.Minute, kDateTime.Second,false);
-                kfldNom = ((RDOFolder2)objCalenderItem.Parent).FolderPath;
-                kfldNom = kfldNom.TrimStart(new char[] { '\\' });
-                if (kfldNom.IndexOf('\\') > 0)
+                DateTime dtStart = objCalenderItem.Start;
+                sStartDate = ANSIDateFormat(dtStart.Year, dtStart.Month, dtStart.Day, dtStart.Hour, dtStart.Minute, dtStart.Second,false);
+                sFolderPath = ((RDOFolder2)objCalenderItem.Parent).FolderPath;
+                sFolderPath = sFolderPath.TrimStart(new char[] { '\\' });
+                if (sFolderPath.IndexOf('\\') > 0)
                 {
-                    kfldNom = kfldNom.Substring(kfldNom.IndexOf('\\'));
+                    sFolderPath = sFolderPath.Substring(sFolderPath.IndexOf('\\'));
                 }
-                rtnData1 = null;
+                sItemKey = null;
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = kwrkType + "," + kwrkFldr + "," + kstrChkData.Trim();
+                    sItemKey = sLocation + "," + sStartDate + "," + sSubject.Trim();
                 }
                 else
                 {
-                    rtnData1 = kfldNom + "," + kwrkType + "," + kwrkFldr + "," + kstrChkData.Trim();
+                    sItemKey = sFolderPath + "," + sLocation + "," + sStartDate + "," + sSubject.Trim();
                 }
-                kwrkChkData = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
                 if (foundRows.Length < 1)
                 {
-                    if(kwrkChkData!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = kwrkChkData;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     Application.DoEvents();
@@ -1297,14 +1293,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (objCalenderItem.Subject.Contains(","))
                         { objCalenderItem.Subject = objCalenderItem.Subject.Replace(',', '_'); }
                         if (objCalenderItem.SenderEmailAddress.Contains(","))
                         { objCalenderItem.SenderEmailAddress = objCalenderItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + objCalenderItem.Subject + "," + objCalenderItem.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objCalenderItem.Subject + "," + objCalenderItem.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -1339,80 +1335,79 @@ namespace PrinoVex.Migration.Dedupe
         //param.. rdocontact - item which is needs to store in the destination folder.
         internal void mergeTaskItems(RDOFolder rdoFolder, RDOTaskItem rdoTask)
         {
-            string kstrChkData, kstrChkData1, kstrChkData2, kwrkChkData, rtnData1, kwrkFldr, kfldNom = null;
+            string sSubject, sCategories, sOwner, sDuplicateStr, sItemKey, sStartDate, sFolderPath = null;
             int i = 0;
             try
             {
                 Application.DoEvents();
                 i = 0;
-                kstrChkData = null;
-                kstrChkData1 = null;
-                kstrChkData2 = null;
-                kfldNom = null; 
-                kwrkFldr = null;
+                sSubject = null;
+                sCategories = null;
+                sOwner = null;
+                sFolderPath = null; 
+                sStartDate = null;
 
                 #region subject 1
                 if (string.IsNullOrEmpty(rdoTask.Subject))
                 {
-                    kstrChkData = "";
+                    sSubject = "";
                 }
                 else
                 {
-                    kstrChkData = rdoTask.Subject;
-                    kstrChkData = kstrChkData.Replace("'", "''");
+                    sSubject = rdoTask.Subject;
+                    sSubject = sSubject.Replace("'", "''");
                 }
                 #endregion
 
                 #region subject2
                 if (string.IsNullOrEmpty(rdoTask.Categories))
                 {
-                    kstrChkData1 = "";
+                    sCategories = "";
                 }
                 else
                 {
-                    kstrChkData1 = rdoTask.Categories; ;
+                    sCategories = rdoTask.Categories;
                 }
                 #endregion
 
                 #region subject 3
                 if (string.IsNullOrEmpty(rdoTask.Owner))
                 {
-                    kstrChkData2 = "";
+                    sOwner = "";
                 }
                 else
                 {
-                    kstrChkData2 = rdoTask.Owner; ;
+                    sOwner = rdoTask.Owner;
                 }
                 #endregion
-                DateTime kDateTime = rdoTask.StartDate;
-                kDateTime = kDateTime.AddSeconds(0);
-                kwrkFldr = ANSIDateFormat(kDateTime.Year, kDateTime.Month, kDateTime.Day, kDateTime.Hour, kDateTime.Minute, kDateTime.Second,false);
-                kfldNom = ((RDOFolder2)rdoTask.Parent).FolderPath;
-                kfldNom = kfldNom.TrimStart(new char[] { '\\' });
-                if (kfldNom.IndexOf('\\') > 0)
+                DateTime dtStart = rdoTask.StartDate;
+                sStartDate = ANSIDateFormat(dtStart.Year, dtStart.Month, dtStart.Day, dtStart.Hour, dtStart.Minute, dtStart.Second,false);
+                sFolderPath = ((RDOFolder2)rdoTask.Parent).FolderPath;
+                sFolderPath = sFolderPath.TrimStart(new char[] { '\\' });
+                if (sFolderPath.IndexOf('\\') > 0)
                 {
-                    kfldNom = kfldNom.Substring(kfldNom.IndexOf('\\'));
+                    sFolderPath = sFolderPath.Substring(sFolderPath.IndexOf('\\'));
                 }
-                rtnData1 = null;
+                sItemKey = null;
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = kstrChkData.Trim() + "," + kstrChkData1.Trim() + "," + kstrChkData2.Trim() + "," + kwrkFldr;
+                    sItemKey = sSubject.Trim() + "," + sCategories.Trim() + "," + sOwner.Trim() + "," + sStartDate;
                 }
                 else
                 {
-                    rtnData1 = kfldNom + "," + kstrChkData.Trim() + "," + kstrChkData1.Trim() + "," + kstrChkData2.Trim() + "," + kwrkFldr;
+                    sItemKey = sFolderPath + "," + sSubject.Trim() + "," + sCategories.Trim() + "," + sOwner.Trim() + "," + sStartDate;
                 }
-                kwrkChkData = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
 
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
                 if (foundRows.Length < 1)
                 {
-                    if(kwrkChkData!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = kwrkChkData;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     Application.DoEvents();
@@ -1427,14 +1422,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (rdoTask.Subject.Contains(","))
                         { rdoTask.Subject = rdoTask.Subject.Replace(',', '_'); }
                         if (rdoTask.SenderEmailAddress.Contains(","))
                         { rdoTask.SenderEmailAddress = rdoTask.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + rdoTask.Subject + "," + rdoTask.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + rdoTask.Subject + "," + rdoTask.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -1466,76 +1461,76 @@ namespace PrinoVex.Migration.Dedupe
         //param.. rdocontact - item which is needs to store in the destination folder.
         internal void mergeContactItems(RDOFolder rdoFolder, RDOContactItem rdoContact)
         {
-            string kstrChkData, kstrChkData1, kstrChkData2, kwrkChkData, rtnData1, kfldNom = null;
+            string sFullName, sEmail, sFileAs, sDuplicateStr, sItemKey, sFolderPath = null;
             int i = 0;
             try
             {
                 i = 0;
-                kstrChkData = "";
-                kstrChkData1 = "";
-                kstrChkData2 = "";
+                sFullName = "";
+                sEmail = "";
+                sFileAs = "";
                 Application.DoEvents();
 
                 #region subject 1
                 if (string.IsNullOrEmpty(rdoContact.FullName))
                 {
-                    kstrChkData = "";
+                    sFullName = "";
                 }
                 else
                 {
-                    kstrChkData = rdoContact.FullName;
-                    kstrChkData = kstrChkData.Replace("'", "''");
+                    sFullName = rdoContact.FullName;
+                    sFullName = sFullName.Replace("'", "''");
                 }
                 #endregion
 
                 #region subject 2
                 if (string.IsNullOrEmpty(rdoContact.Email1Address))
                 {
-                    kstrChkData1 = "";
+                    sEmail = "";
                 }
                 else
                 {
-                    kstrChkData1 = rdoContact.Email1Address;
-                    kstrChkData1 = kstrChkData1.Replace("'", "''");
+                    sEmail = rdoContact.Email1Address;
+                    sEmail = sEmail.Replace("'", "''");
                 }
                 #endregion
 
                 #region subject 3
                 if (string.IsNullOrEmpty(rdoContact.FileAs))
                 {
-                    kstrChkData2 = "";
+                    sFileAs = "";
                 }
                 else
                 {
-                    kstrChkData2 = rdoContact.FileAs;
-                    kstrChkData2 = kstrChkData2.Replace("'", "''");
+                    sFileAs = rdoContact.FileAs;
+                    sFileAs = sFileAs.Replace("'", "''");
                 }
                 #endregion
-                kfldNom = ((RDOFolder2)rdoContact.Parent).FolderPath;
-                rtnData1 = null;
+                sFolderPath = ((RDOFolder2)rdoContact.Parent).FolderPath;
+                sItemKey = null;
 
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = kstrChkData.Trim() + "," + kstrChkData1.Trim() + "," + kstrChkData2.Trim();
+                    sItemKey = sFullName.Trim() + "," + sEmail.Trim() + "," + sFileAs.Trim();
                 }
                 else
                 {
-                    rtnData1 = kfldNom + "," + kstrChkData.Trim() + "," + kstrChkData1.Trim() + "," + kstrChkData2.Trim();
+                    sItemKey = sFolderPath + "," + sFullName.Trim() + "," + sEmail.Trim() + "," + sFileAs.Trim();
                 }
                 Application.DoEvents();
 
                 
-                kwrkChkData = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
 
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
                 if (foundRows.Length < 1)
                 {
-                    if(kwrkChkData!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = kwrkChkData;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     copyMail((RDOMail)rdoContact, (RDOFolder2)rdoFolder);
@@ -1549,14 +1544,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (rdoContact.Subject.Contains(","))
                         { rdoContact.Subject = rdoContact.Subject.Replace(',', '_'); }
                         if (rdoContact.SenderEmailAddress.Contains(","))
                         { rdoContact.SenderEmailAddress = rdoContact.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + rdoContact.Subject + "," + rdoContact.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + rdoContact.Subject + "," + rdoContact.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
@@ -1592,13 +1587,13 @@ namespace PrinoVex.Migration.Dedupe
         internal void mergeMailItems(RDOFolder rdoFolder, RDOMail objEmailItem)
         {
             int i = 0;
-            string sSenderEmail, sSubject, kstrChkData1, kwrkChkData2, rtnData1, kfldNom = null;
-            string kstrChkData2 = null;
+            string sSenderEmail, sSubject, sReceivedTime, sAttachments, sItemKey, sFolderPath = null;
+            string sBody = null;
             try
             {
                 sSenderEmail = "";
                 sSubject = "";
-                kstrChkData1 = null;
+                sReceivedTime = null;
                 string dest = Application.StartupPath + @"\MSG";
                 dest += @"\Import.msg";
                 if (string.IsNullOrEmpty(objEmailItem.Subject))
@@ -1619,62 +1614,62 @@ namespace PrinoVex.Migration.Dedupe
                 Application.DoEvents();
                 if (objEmailItem.ReceivedTime.ToString() != "")
                 {
-                    kstrChkData1 = createDateTime(objEmailItem.ReceivedTime.Day, objEmailItem.ReceivedTime.Month, objEmailItem.ReceivedTime.Second, objEmailItem.ReceivedTime.Minute, objEmailItem.ReceivedTime.Hour, objEmailItem.ReceivedTime.Year);
+                    sReceivedTime = createDateTime(objEmailItem.ReceivedTime.Day, objEmailItem.ReceivedTime.Month, objEmailItem.ReceivedTime.Second, objEmailItem.ReceivedTime.Minute, objEmailItem.ReceivedTime.Hour, objEmailItem.ReceivedTime.Year);
                 }
                 else
                 {
-                    kstrChkData1 = "";
+                    sReceivedTime = "";
                 }
-                kwrkChkData2 = "";
-                kstrChkData2 = "";
+                sAttachments = "";
+                sBody = "";
                 Application.DoEvents();
                 for (int j = 1; j <= objEmailItem.Attachments.Count; j++)
-                    kwrkChkData2 = kwrkChkData2 + objEmailItem.Attachments[j].FileName + "-";
-                kwrkChkData2 = kwrkChkData2.TrimEnd(new char[] { '-' });
+                    sAttachments = sAttachments + objEmailItem.Attachments[j].FileName + "-";
+                sAttachments = sAttachments.TrimEnd(new char[] { '-' });
 
-                kfldNom = ((RDOFolder2)objEmailItem.Parent).FolderPath;
-                kfldNom = kfldNom.TrimStart(new char[] { '\\' });
-                if (kfldNom.IndexOf('\\') > 0)
+                sFolderPath = ((RDOFolder2)objEmailItem.Parent).FolderPath;
+                sFolderPath = sFolderPath.TrimStart(new char[] { '\\' });
+                if (sFolderPath.IndexOf('\\') > 0)
                 {
-                    kfldNom = kfldNom.Substring(kfldNom.IndexOf('\\'));
+                    sFolderPath = sFolderPath.Substring(sFolderPath.IndexOf('\\'));
                 }
 
-                rtnData1 = null;
+                sItemKey = null;
 
                 if (m_rbtAcrossFldr)
                 {
-                    rtnData1 = sSenderEmail.Trim() + "," + sSubject.Trim() + "," + kstrChkData1.Trim() + "," + objEmailItem.Attachments.Count + "," + kwrkChkData2.Trim();
+                    sItemKey = sSenderEmail.Trim() + "," + sSubject.Trim() + "," + sReceivedTime.Trim() + "," + objEmailItem.Attachments.Count + "," + sAttachments.Trim();
                 }
                 else
                 {
-                    rtnData1 = kfldNom.Trim() + "," + sSenderEmail.Trim() + "," + sSubject.Trim() + "," + kstrChkData1.Trim() + "," + objEmailItem.Attachments.Count + "," + kwrkChkData2.Trim();
+                    sItemKey = sFolderPath.Trim() + "," + sSenderEmail.Trim() + "," + sSubject.Trim() + "," + sReceivedTime.Trim() + "," + objEmailItem.Attachments.Count + "," + sAttachments.Trim();
                 }
-                rtnData1 = rtnData1 + sSubject.Trim() + "," + objEmailItem.Attachments.Count + "," + kwrkChkData2.Trim();
+                sItemKey = sItemKey + sSubject.Trim() + "," + objEmailItem.Attachments.Count + "," + sAttachments.Trim();
                 Application.DoEvents();
                 if (objEmailItem.Body != null)
                 {
-                    kstrChkData2 = objEmailItem.Body.Trim();
-                    rtnData1 = rtnData1 + "," + createMD5Hash(kstrChkData2.Replace(" ", string.Empty));
+                    sBody = objEmailItem.Body.Trim();
+                    sItemKey = sItemKey + "," + createMD5Hash(sBody.Replace(" ", string.Empty));
                 }
                 if (objEmailItem.HTMLBody != null)
                 {
-                    kstrChkData2 = objEmailItem.HTMLBody.Trim();
-                    rtnData1 = rtnData1 + "," + createMD5Hash(kstrChkData2.Replace(" ", string.Empty));
+                    sBody = objEmailItem.HTMLBody.Trim();
+                    sItemKey = sItemKey + "," + createMD5Hash(sBody.Replace(" ", string.Empty));
                 }
                 i = 0;
-                m_objLog4Net.Error("Folderpath" + kfldNom);
-                m_objLog4Net.Error("Mails" + rtnData1);
-                string Hashstr1 = rtnData1;
-                rtnData1 = rtnData1.Replace("'", "''");
+                m_objLog4Net.Error("Folderpath" + sFolderPath);
+                m_objLog4Net.Error("Mails" + sItemKey);
+                string sDuplicateStr = sItemKey;
+                sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
-                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + rtnData1 + "'");
+                foundRows = m_DupItemsDataTable.Select("DuplicateStr='" + sItemKey + "'");
 
                 if (foundRows.Length < 1)
                 {
-                    if(Hashstr1!=null)
+                    if(sDuplicateStr!=null)
                     {
                     DataRow dr = m_DupItemsDataTable.NewRow();
-                    dr[0] = Hashstr1;
+                    dr[0] = sDuplicateStr;
                     m_DupItemsDataTable.Rows.Add(dr);
                     }
                     Application.DoEvents();
@@ -1712,14 +1707,14 @@ namespace PrinoVex.Migration.Dedupe
                         #region Check for Comma
                         if (m_strSourcePstPath.Contains(","))
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
-                        if (kfldNom.Contains(","))
-                        { kfldNom = kfldNom.Replace(',', '_'); }
+                        if (sFolderPath.Contains(","))
+                        { sFolderPath = sFolderPath.Replace(',', '_'); }
                         if (objEmailItem.Subject.Contains(","))
                         { objEmailItem.Subject = objEmailItem.Subject.Replace(',', '_'); }
                         if (objEmailItem.SenderEmailAddress.Contains(","))
                         { objEmailItem.SenderEmailAddress = objEmailItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
-                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + kfldNom + "," + objEmailItem.Subject + "," + objEmailItem.SenderEmailAddress);
+                        Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objEmailItem.Subject + "," + objEmailItem.SenderEmailAddress);
                         i = 2;
                     }
                     catch (Exception erEx)
