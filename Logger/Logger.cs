@@ -18,7 +18,7 @@ namespace Logger
 	}
 	public class ExceptionLogger
 	{
-		ILog myLogger = LogManager.GetLogger("LuceneSearchEngine");
+		ILog myLogger;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ExceptionLogger(string LoggerName)
 		{
@@ -145,9 +145,9 @@ namespace Logger
 			try
 			{
 				myLogger.Error("****Machine Details****");
-				myLogger.Error(System.Environment.UserName.ToString());
-				myLogger.Error(System.Environment.UserDomainName.ToString());
-				myLogger.Error(System.Environment.MachineName.ToString());
+				myLogger.Error(System.Environment.UserName);
+				myLogger.Error(System.Environment.UserDomainName);
+				myLogger.Error(System.Environment.MachineName);
 				myLogger.Error(System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE"));
 				myLogger.Error(System.Environment.Version.ToString());
 				myLogger.Error(System.Environment.OSVersion.ToString());
