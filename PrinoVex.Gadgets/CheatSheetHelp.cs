@@ -73,7 +73,7 @@ namespace PrinoVex.Gadgets
                     {
                         helpPanelContentHeight = xmlNode.ChildNodes.Item(3).ChildNodes.Item(0).Value;
                         helpPanelContentHeight_int = int.Parse(helpPanelContentHeight);
-                        helpPanelContentHeight_int = (int)((float)this.Height * ((float)helpPanelContentHeight_int / 100.0f));
+                        helpPanelContentHeight_int = (int)(this.Height * (helpPanelContentHeight_int / 100.0f));
                     }
                     AddHelpPanel(helpPanelHeader, helpPanelBody, helpPanelContentPlusMinusHideShow, helpPanelContentHeight_int);
                 }
@@ -91,7 +91,7 @@ namespace PrinoVex.Gadgets
             helpPanel.SetAnimationStep(7);
             helpPanel.SetContent(null);
             helpPanel.Dock = DockStyle.Top;
-            helpPanel.Font = new Font("Verdana", 12, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            helpPanel.Font = new Font("Verdana", 12, FontStyle.Bold, GraphicsUnit.Point, 0);
             helpPanel.Location = new Point(0, 0);
             helpPanel.Name = "helpPanel";
             helpPanel.Size = new Size(10, 10);
@@ -128,7 +128,7 @@ namespace PrinoVex.Gadgets
             supportPanel.SetAnimationStep(7);
             supportPanel.SetContent(null);
             supportPanel.Dock = DockStyle.Fill;
-            supportPanel.Font = new Font("Verdana", 12, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            supportPanel.Font = new Font("Verdana", 12, FontStyle.Bold, GraphicsUnit.Point, 0);
             supportPanel.Location = new Point(0, 0);
             supportPanel.Name = "suppportPanel";
             supportPanel.Size = new Size(10, 10);
@@ -170,7 +170,6 @@ namespace PrinoVex.Gadgets
             string heightText;
             int height;
             XmlDocument xmlDocument;
-            Exception ex;
             try
             {
                 header = "";
@@ -184,9 +183,8 @@ namespace PrinoVex.Gadgets
                 {
                     xmlDocument.LoadXml(contentsXml);
                 }
-                catch (Exception exDom)
+                catch (Exception)
                 {
-                    ex = exDom;
                     xmlDocument.Load(contentsXml);
                 }
                 XmlElement documentElement = xmlDocument.DocumentElement;
@@ -202,7 +200,7 @@ namespace PrinoVex.Gadgets
                     {
                         heightText = xmlNode.ChildNodes.Item(3).ChildNodes.Item(0).Value;
                         height = int.Parse(heightText);
-                        height = (int)((float)this.Height * ((float)height / 100.0f));
+                        height = (int)(this.Height * (height / 100.0f));
                     }
                     WebBrowser browser = new WebBrowser();
                     body = body.Trim();
@@ -210,9 +208,8 @@ namespace PrinoVex.Gadgets
                     {
                         browser.Navigate(Application.StartupPath + body);
                     }
-                    catch (System.Exception exNav)
+                    catch (System.Exception ex)
                     {
-                        ex = exNav;
                         MessageBox.Show(ex.Message + ex.StackTrace);
                     }
                     browser.Dock = DockStyle.Fill;
@@ -222,9 +219,9 @@ namespace PrinoVex.Gadgets
                     helpPanel.HelpContentPanel.Controls.Add(browser);
                 }
             }
-            catch (System.Exception ex2)
+            catch (System.Exception ex)
             {
-                Util.ShowAlert("CheetSheetControl->UpdateHelpPanel", ex2.Message + ex2.StackTrace);
+                Util.ShowAlert("CheetSheetControl->UpdateHelpPanel", ex.Message + ex.StackTrace);
             }
         }
     }

@@ -214,8 +214,8 @@ namespace PrinoVex.Gadgets
 				global::PrinoVex.Gadgets.Properties.Resources.back1;
 			this.toolStrip1.BackgroundImageLayout = ImageLayout.Stretch;
 			this.toolStrip1.Font = new Font(
-				"Verdana", (float) (9f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 9f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.toolStrip1.Items.AddRange(
 				new ToolStripItem[9] { this.toolStripButton3, this.toolStripSeparator2, 
 					this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton4, 
@@ -267,8 +267,8 @@ namespace PrinoVex.Gadgets
 			this.toolStripButton1.Alignment = ToolStripItemAlignment.Right;
 			this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.toolStripButton1.Font = new Font(
-				"Verdana", (float) (9f), 
-				(FontStyle.Regular | FontStyle.Bold), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 9f, 
+				FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.toolStripButton1.Image = ((Image) (resources.GetObject("toolStripButton1.Image")));
 			this.toolStripButton1.ImageTransparentColor = Color.Magenta;
 			this.toolStripButton1.Name = "toolStripButton1";
@@ -290,8 +290,8 @@ namespace PrinoVex.Gadgets
 			this.Controls.Add(this.mainStatusBar);
 			this.Controls.Add(this.mainMenu);
 			this.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.MainMenuStrip = this.mainMenu;
 			this.Name = "FrmMainBase";
 			this.StartPosition = FormStartPosition.CenterParent;

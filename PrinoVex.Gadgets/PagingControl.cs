@@ -39,9 +39,9 @@ this.btnGo = new System.Windows.Forms.Button();
 this.txtSearch = new System.Windows.Forms.TextBox();
 this.lblSearch = new System.Windows.Forms.Label();
 this.lblTotalPage = new System.Windows.Forms.Label();
-this.pagingLbl = new System.Windows.Forms.Label();
-this.lblCurrentPage = new System.Windows.Forms.Label();
 this.ofLbl = new System.Windows.Forms.Label();
+this.lblCurrentPage = new System.Windows.Forms.Label();
+this.nextLastLimiter = new System.Windows.Forms.Label();
 this.limiter = new System.Windows.Forms.Label();
 this.LinkLast = new System.Windows.Forms.LinkLabel();
 this.LinkNext = new System.Windows.Forms.LinkLabel();
@@ -71,9 +71,9 @@ this.TopBar.Controls.Add(this.btnGo);
 this.TopBar.Controls.Add(this.txtSearch);
 this.TopBar.Controls.Add(this.lblSearch);
 this.TopBar.Controls.Add(this.lblTotalPage);
-this.TopBar.Controls.Add(this.pagingLbl);
-this.TopBar.Controls.Add(this.lblCurrentPage);
 this.TopBar.Controls.Add(this.ofLbl);
+this.TopBar.Controls.Add(this.lblCurrentPage);
+this.TopBar.Controls.Add(this.nextLastLimiter);
 this.TopBar.Controls.Add(this.limiter);
 this.TopBar.Controls.Add(this.LinkLast);
 this.TopBar.Controls.Add(this.LinkNext);
@@ -92,10 +92,10 @@ this.lblCount.Location = new System.Drawing.Point(440, 37);
 this.lblCount.Name = "lblCount";
 this.lblCount.Size = new System.Drawing.Size(0, 13);
 this.lblCount.TabIndex = 13;
-this.btnGo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+this.btnGo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 this.btnGo.BackColor = System.Drawing.Color.White;
 this.btnGo.Enabled = false;
-this.btnGo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
+this.btnGo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 this.btnGo.ForeColor = System.Drawing.Color.MidnightBlue;
 this.btnGo.Location = new System.Drawing.Point(322, 9);
 this.btnGo.Name = "btnGo";
@@ -103,14 +103,14 @@ this.btnGo.Size = new System.Drawing.Size(32, 25);
 this.btnGo.TabIndex = 12;
 this.btnGo.Text = "Go";
 this.btnGo.UseVisualStyleBackColor = false;
-this.btnGo.Click += new System.EventHandler(this.btnSearch_Click);
-this.txtSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+this.btnGo.Click += new System.EventHandler(this.btnGo_Click);
+this.txtSearch.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 this.txtSearch.Location = new System.Drawing.Point(136, 10);
 this.txtSearch.Name = "txtSearch";
 this.txtSearch.ReadOnly = true;
 this.txtSearch.Size = new System.Drawing.Size(180, 21);
 this.txtSearch.TabIndex = 11;
-this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+this.lblSearch.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 this.lblSearch.AutoSize = true;
 this.lblSearch.BackColor = System.Drawing.Color.Transparent;
 this.lblSearch.ForeColor = System.Drawing.Color.White;
@@ -119,7 +119,7 @@ this.lblSearch.Name = "lblSearch";
 this.lblSearch.Size = new System.Drawing.Size(136, 13);
 this.lblSearch.TabIndex = 10;
 this.lblSearch.Text = "Search Within Results:";
-this.lblTotalPage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.lblTotalPage.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.lblTotalPage.AutoSize = true;
 this.lblTotalPage.BackColor = System.Drawing.Color.Transparent;
 this.lblTotalPage.ForeColor = System.Drawing.Color.White;
@@ -128,17 +128,17 @@ this.lblTotalPage.Name = "lblTotalPage";
 this.lblTotalPage.Size = new System.Drawing.Size(14, 13);
 this.lblTotalPage.TabIndex = 8;
 this.lblTotalPage.Text = "0";
-this.pagingLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-this.pagingLbl.AutoSize = true;
-this.pagingLbl.BackColor = System.Drawing.Color.Transparent;
-this.pagingLbl.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
-this.pagingLbl.ForeColor = System.Drawing.Color.White;
-this.pagingLbl.Location = new System.Drawing.Point(742, 14);
-this.pagingLbl.Name = "label3";
-this.pagingLbl.Size = new System.Drawing.Size(21, 13);
-this.pagingLbl.TabIndex = 7;
-this.pagingLbl.Text = "Of";
-this.lblCurrentPage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.ofLbl.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+this.ofLbl.AutoSize = true;
+this.ofLbl.BackColor = System.Drawing.Color.Transparent;
+this.ofLbl.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+this.ofLbl.ForeColor = System.Drawing.Color.White;
+this.ofLbl.Location = new System.Drawing.Point(742, 14);
+this.ofLbl.Name = "label3";
+this.ofLbl.Size = new System.Drawing.Size(21, 13);
+this.ofLbl.TabIndex = 7;
+this.ofLbl.Text = "Of";
+this.lblCurrentPage.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.lblCurrentPage.AutoSize = true;
 this.lblCurrentPage.BackColor = System.Drawing.Color.Transparent;
 this.lblCurrentPage.ForeColor = System.Drawing.Color.White;
@@ -147,16 +147,16 @@ this.lblCurrentPage.Name = "lblCurrentPage";
 this.lblCurrentPage.Size = new System.Drawing.Size(14, 13);
 this.lblCurrentPage.TabIndex = 6;
 this.lblCurrentPage.Text = "0";
-this.ofLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-this.ofLbl.AutoSize = true;
-this.ofLbl.BackColor = System.Drawing.Color.Transparent;
-this.ofLbl.ForeColor = System.Drawing.Color.White;
-this.ofLbl.Location = new System.Drawing.Point(813, 14);
-this.ofLbl.Name = "label2";
-this.ofLbl.Size = new System.Drawing.Size(10, 13);
-this.ofLbl.TabIndex = 5;
-this.ofLbl.Text = "l";
-this.limiter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.nextLastLimiter.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+this.nextLastLimiter.AutoSize = true;
+this.nextLastLimiter.BackColor = System.Drawing.Color.Transparent;
+this.nextLastLimiter.ForeColor = System.Drawing.Color.White;
+this.nextLastLimiter.Location = new System.Drawing.Point(813, 14);
+this.nextLastLimiter.Name = "label2";
+this.nextLastLimiter.Size = new System.Drawing.Size(10, 13);
+this.nextLastLimiter.TabIndex = 5;
+this.nextLastLimiter.Text = "l";
+this.limiter.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.limiter.AutoSize = true;
 this.limiter.BackColor = System.Drawing.Color.Transparent;
 this.limiter.ForeColor = System.Drawing.Color.White;
@@ -165,7 +165,7 @@ this.limiter.Name = "label1";
 this.limiter.Size = new System.Drawing.Size(10, 13);
 this.limiter.TabIndex = 4;
 this.limiter.Text = "l";
-this.LinkLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.LinkLast.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.LinkLast.AutoSize = true;
 this.LinkLast.BackColor = System.Drawing.Color.Transparent;
 this.LinkLast.ForeColor = System.Drawing.Color.White;
@@ -177,7 +177,7 @@ this.LinkLast.TabIndex = 3;
 this.LinkLast.TabStop = true;
 this.LinkLast.Text = "Last";
 this.LinkLast.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkLast_LinkClicked);
-this.LinkNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.LinkNext.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.LinkNext.AutoSize = true;
 this.LinkNext.BackColor = System.Drawing.Color.Transparent;
 this.LinkNext.ForeColor = System.Drawing.Color.White;
@@ -188,8 +188,8 @@ this.LinkNext.Size = new System.Drawing.Size(33, 13);
 this.LinkNext.TabIndex = 2;
 this.LinkNext.TabStop = true;
 this.LinkNext.Text = "Next";
-this.LinkNext.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblNext_LinkClicked);
-this.LinkPrevious.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.LinkNext.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkNext_LinkClicked);
+this.LinkPrevious.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.LinkPrevious.AutoSize = true;
 this.LinkPrevious.BackColor = System.Drawing.Color.Transparent;
 this.LinkPrevious.ForeColor = System.Drawing.Color.White;
@@ -200,8 +200,8 @@ this.LinkPrevious.Size = new System.Drawing.Size(56, 13);
 this.LinkPrevious.TabIndex = 1;
 this.LinkPrevious.TabStop = true;
 this.LinkPrevious.Text = "Previous";
-this.LinkPrevious.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblPrevi_LinkClicked);
-this.LinkFirst.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+this.LinkPrevious.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkPrevious_LinkClicked);
+this.LinkFirst.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 this.LinkFirst.AutoSize = true;
 this.LinkFirst.BackColor = System.Drawing.Color.Transparent;
 this.LinkFirst.ForeColor = System.Drawing.Color.White;
@@ -212,7 +212,7 @@ this.LinkFirst.Size = new System.Drawing.Size(31, 13);
 this.LinkFirst.TabIndex = 0;
 this.LinkFirst.TabStop = true;
 this.LinkFirst.Text = "First";
-this.LinkFirst.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblFirst_LinkClicked);
+this.LinkFirst.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkFirst_LinkClicked);
 this.DataGrid.AllowUserToAddRows = false;
 this.DataGrid.AllowUserToDeleteRows = false;
 this.DataGrid.AllowUserToOrderColumns = true;
@@ -233,7 +233,7 @@ this.DataGrid.TabIndex = 1;
 this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 this.Controls.Add(this.mainTable);
-this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
+this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.Name = "PagingControl";
 this.Size = new System.Drawing.Size(860, 396);
 this.mainTable.ResumeLayout(false);
@@ -249,8 +249,8 @@ private System.Windows.Forms.LinkLabel LinkLast;
 private System.Windows.Forms.LinkLabel LinkNext;
 private System.Windows.Forms.LinkLabel LinkPrevious;
 private System.Windows.Forms.LinkLabel LinkFirst;
+private System.Windows.Forms.Label nextLastLimiter;
 private System.Windows.Forms.Label ofLbl;
-private System.Windows.Forms.Label pagingLbl;
 private System.Windows.Forms.Label lblCurrentPage;
 private System.Windows.Forms.Label lblTotalPage;
 private System.Windows.Forms.Label lblSearch;
@@ -300,11 +300,11 @@ this.LinkFirst.Visible = false;
 this.LinkLast.Visible = false;
 this.LinkNext.Visible = false;
 this.LinkPrevious.Visible = false;
-this.pagingLbl.Visible = false;
+this.ofLbl.Visible = false;
 this.lblCurrentPage.Visible = false;
 this.lblTotalPage.Visible = false;
 this.limiter.Visible = false;
-this.ofLbl.Visible = false;
+this.nextLastLimiter.Visible = false;
 }
 }
 }
@@ -330,9 +330,9 @@ this.orgTable = recordTable;
 this.pagingSize = pagingSize;
 this.totalRows = recordTable.Rows.Count;
 if (this.totalRows % this.pagingSize == 0)
-this.totalPages = (Int32)recordTable.Rows.Count / this.pagingSize;
+this.totalPages = recordTable.Rows.Count / this.pagingSize;
 else
-totalPages = (Int32)recordTable.Rows.Count / this.pagingSize + 1;
+totalPages = recordTable.Rows.Count / this.pagingSize + 1;
 this.showTable = new DataTable();
 foreach (DataColumn col in this.orgTable.Columns)
 {
@@ -408,7 +408,7 @@ this.LinkLast.Enabled = false;
 this.DataGrid.DataSource = this.showTable;
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
-private void lblFirst_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
+private void LinkFirst_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
 {
 currentPage = 0;
 ShowRecord();
@@ -419,7 +419,7 @@ this.LinkNext.Enabled = true;
 this.LinkLast.Enabled = true;
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
-private void lblPrevi_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
+private void LinkPrevious_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
 {
 currentPage = currentPage - 1;
 if (currentPage > 0)
@@ -436,7 +436,7 @@ this.LinkNext.Enabled = true;
 ShowRecord();
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
-private void lblNext_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
+private void LinkNext_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
 {
 currentPage = currentPage + 1;
 if (currentPage < totalPages - 1)
@@ -487,7 +487,7 @@ break;
 return sb.ToString();
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
-private void btnSearch_Click(Object sender, EventArgs e)
+private void btnGo_Click(Object sender, EventArgs e)
 {
 String queryString = null;
 DataTable search = new DataTable();

@@ -62,8 +62,8 @@ namespace PrinoVex.Gadgets
 			this.panel1.Controls.Add(this.btnOK);
 			this.panel1.Dock = DockStyle.Bottom;
 			this.panel1.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.panel1.Location = new Point(0, 269);
 			this.panel1.Margin = new Padding(0);
 			this.panel1.Name = "panel1";
@@ -73,8 +73,8 @@ namespace PrinoVex.Gadgets
 			this.btnOK.DialogResult = DialogResult.OK;
 			this.btnOK.Font = new Font(
 				"Verdana", 
-				(float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Bold), GraphicsUnit.Point, (byte) (0));
+				8.25f, 
+				FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.btnOK.ForeColor = Color.MidnightBlue;
 			this.btnOK.Location = new Point(184, 3);
 			this.btnOK.Name = "btnOK";
@@ -98,8 +98,8 @@ namespace PrinoVex.Gadgets
 			this.ProductNameLabel.AutoSize = true;
 			this.ProductNameLabel.BackColor = Color.Transparent;
 			this.ProductNameLabel.Font = new Font(
-				"Verdana", (float) (9.75f), 
-				(FontStyle.Regular | FontStyle.Bold), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 9.75f, 
+				FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.ProductNameLabel.ForeColor = Color.MidnightBlue;
 			this.ProductNameLabel.Location = new Point(28, 119);
 			this.ProductNameLabel.Name = "ProductName";
@@ -110,8 +110,8 @@ namespace PrinoVex.Gadgets
 			this.ProductVersionLabel.AutoSize = true;
 			this.ProductVersionLabel.BackColor = Color.Transparent;
 			this.ProductVersionLabel.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.ProductVersionLabel.ForeColor = Color.MidnightBlue;
 			this.ProductVersionLabel.Location = new Point(28, 137);
 			this.ProductVersionLabel.Name = "ProductVersion";
@@ -122,8 +122,8 @@ namespace PrinoVex.Gadgets
 			this.CopyrightLabel.AutoSize = true;
 			this.CopyrightLabel.BackColor = Color.Transparent;
 			this.CopyrightLabel.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.CopyrightLabel.ForeColor = Color.MidnightBlue;
 			this.CopyrightLabel.Location = new Point(28, 154);
 			this.CopyrightLabel.Name = "label1";
@@ -134,8 +134,8 @@ namespace PrinoVex.Gadgets
 			this.RightsReservedLabel.AutoSize = true;
 			this.RightsReservedLabel.BackColor = Color.Transparent;
 			this.RightsReservedLabel.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.RightsReservedLabel.ForeColor = Color.MidnightBlue;
 			this.RightsReservedLabel.Location = new Point(31, 171);
 			this.RightsReservedLabel.Name = "label2";
@@ -146,8 +146,8 @@ namespace PrinoVex.Gadgets
 			this.BlankLabel.AutoSize = true;
 			this.BlankLabel.BackColor = Color.Transparent;
 			this.BlankLabel.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 
 			this.BlankLabel.Location = new Point(12, 298);
 			this.BlankLabel.Name = "label3";
@@ -157,8 +157,8 @@ namespace PrinoVex.Gadgets
 			this.WebsiteLinkLabel.AutoSize = true;
 			this.WebsiteLinkLabel.BackColor = Color.Transparent;
 			this.WebsiteLinkLabel.Font = new Font(
-				"Verdana", (float) (8.25f), 
-				(FontStyle.Regular | FontStyle.Regular), GraphicsUnit.Point, (byte) (0));
+				"Verdana", 8.25f, 
+				FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.WebsiteLinkLabel.ForeColor = Color.DarkRed;
 			this.WebsiteLinkLabel.LinkColor = Color.DarkRed;
 			this.WebsiteLinkLabel.Location = new Point(32, 196);
@@ -169,7 +169,7 @@ namespace PrinoVex.Gadgets
 			this.WebsiteLinkLabel.Text = "http://www.quarenor.example/";
 			this.WebsiteLinkLabel.LinkClicked += 
 				new System.Windows.Forms.LinkLabelLinkClickedEventHandler(
-				this.linkLabel2_LinkClicked
+				this.WebsiteLinkLabel_LinkClicked
 				);
 
 			this.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -216,7 +216,7 @@ namespace PrinoVex.Gadgets
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		private void linkLabel2_LinkClicked(
+		private void WebsiteLinkLabel_LinkClicked(
 			object sender, 
 			LinkLabelLinkClickedEventArgs e)
 		{

@@ -173,7 +173,7 @@ namespace CollapsiblePanels
             // 
             // lbl_panelBody
             // 
-            this.panelBodyLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.panelBodyLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.panelBodyLabel.ForeColor = System.Drawing.SystemColors.Highlight;
             this.panelBodyLabel.Location = new System.Drawing.Point(0, 0);
             this.panelBodyLabel.Margin = new System.Windows.Forms.Padding(0);
@@ -226,7 +226,7 @@ namespace CollapsiblePanels
             // 
             this.HeaderLabel.AutoSize = true;
             this.HeaderLabel.BackColor = System.Drawing.Color.Transparent;
-            this.HeaderLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.HeaderLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.HeaderLabel.ForeColor = System.Drawing.Color.White;
             this.HeaderLabel.Location = new System.Drawing.Point(35, 4);
             this.HeaderLabel.Name = "headerLabel";
@@ -239,7 +239,7 @@ namespace CollapsiblePanels
             this.headerButton.BackColor = System.Drawing.Color.Transparent;
             this.headerButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.headerButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.headerButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headerButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.headerButton.ForeColor = System.Drawing.Color.Transparent;
             this.headerButton.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.headerButton.ImageList = this.images;
