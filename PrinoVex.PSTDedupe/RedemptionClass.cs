@@ -1677,7 +1677,7 @@ namespace PrinoVex.Migration.Dedupe
                     if (objEmailItem.MessageClass.Contains("IPM.Document"))
                     {
                         objEmailItem.SaveAs(dest, rdoSaveAsType.olMSG);
-                        RDOMail pItem = (RDOMail)rdoFolder.Items.Add(rdoFolder.DefaultItemType);
+                        RDOMail pItem = rdoFolder.Items.Add(rdoFolder.DefaultItemType);
                         pItem.Import(dest, rdoSaveAsType.olMSG);
                         pItem.Save();
                     }
@@ -1689,7 +1689,7 @@ namespace PrinoVex.Migration.Dedupe
                             try
                             {
                                 objEmailItem.SaveAs(dest, rdoSaveAsType.olMSG);
-                                RDOMail pItem = (RDOMail)rdoFolder.Items.Add(rdoFolder.DefaultItemType);
+                                RDOMail pItem = rdoFolder.Items.Add(rdoFolder.DefaultItemType);
                                 pItem.Import(dest, rdoSaveAsType.olMSG);
                                 pItem.Save();
                             }
