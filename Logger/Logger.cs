@@ -88,7 +88,7 @@ namespace Logger
 				if(p_ExObj.GetType()==typeof(SoapException))
 				{
 					myLogger.Fatal(p_ClassName + " -> " + p_MethodName + "() : " + 
-						((SoapException)p_ExObj).Detail.InnerText);
+						((SoapException)p_ExObj).Detail?.InnerText);
 				}
 				else
 				{
@@ -115,9 +115,9 @@ namespace Logger
 				{
 					myLogger.Error(p_ClassName + " -> " + 
 						p_MethodName + "() : '" + 
-						((SoapException)p_ExObj).Detail.InnerText + ":Or:" + ((SoapException)p_ExObj).Message +  
+						((SoapException)p_ExObj).Detail?.InnerText + ":Or:" + ((SoapException)p_ExObj).Message +  
 						"'");
-					strLogException = strLogException + " || '" + ((SoapException)p_ExObj).Detail.InnerText + ":Or:" + ((SoapException)p_ExObj).Message + "' || ";
+					strLogException = strLogException + " || '" + ((SoapException)p_ExObj).Detail?.InnerText + ":Or:" + ((SoapException)p_ExObj).Message + "' || ";
 				}
 				else
 				{
@@ -259,18 +259,18 @@ namespace Logger
 			string strLogException = null;
 			try
 			{
-				myLogger.Error("");
+				myLogger.Debug("");
 				if(p_ExObj.GetType()==typeof(SoapException))
 				{
-					myLogger.Error(p_ClassName + " -> " + 
+					myLogger.Debug(p_ClassName + " -> " + 
 						p_MethodName + "() : '" + 
-						((SoapException)p_ExObj).Detail.InnerText + ":Or:" + ((SoapException)p_ExObj).Message +  
+						((SoapException)p_ExObj).Detail?.InnerText + ":Or:" + ((SoapException)p_ExObj).Message +  
 						"'");
-					strLogException = strLogException + " || '" + ((SoapException)p_ExObj).Detail.InnerText + ":Or:" + ((SoapException)p_ExObj).Message + "' || ";
+					strLogException = strLogException + " || '" + ((SoapException)p_ExObj).Detail?.InnerText + ":Or:" + ((SoapException)p_ExObj).Message + "' || ";
 				}
 				else
 				{
-					myLogger.Error(p_ClassName + " -> " + 
+					myLogger.Debug(p_ClassName + " -> " + 
 						p_MethodName + "() : " + 
 						p_ExObj.Message);
 					strLogException = strLogException  + " || " + p_ExObj.Message + " || ";

@@ -35,6 +35,7 @@ namespace PrinoVex.Tests
             logger.LogWarning("low disk");
             logger.LogInformation("started");
             logger.LogDebug("step 1");
+            Assert.Equal(" || step failed || ", logger.LogDebug("Mainfrm", "Open", new Exception("step failed")));
             logger.LogMachineDetails();
             logger.LogProductDetails("PST Dedupe 1.0");
 
@@ -43,7 +44,7 @@ namespace PrinoVex.Tests
             Assert.Contains("Program -> Main() : outer", Logged("FATAL"));
             Assert.Equal(new[] { "'low disk'" }, Logged("WARN"));
             Assert.Equal(new[] { "'started'" }, Logged("INFO"));
-            Assert.Equal(new[] { "'step 1'" }, Logged("DEBUG"));
+            Assert.Equal(new[] { "'step 1'", "", "Mainfrm -> Open() : step failed", "Stack Strace :: " }, Logged("DEBUG"));
             Assert.Contains(Environment.MachineName, Logged("ERROR"));
             Assert.Contains("PST Dedupe 1.0", Logged("ERROR"));
         }
@@ -77,6 +78,11 @@ namespace PrinoVex.Tests
             Assert.Equal(" || 'quota exceeded:Or:server fault' || ", logger.LogError("Service", "Call", fault));
             logger.LogFatal("Service", "Call", fault);
             Assert.Contains("Service -> Call() : quota exceeded", Logged("FATAL"));
+
+            SoapException bare = new SoapException("no detail", SoapException.ClientFaultCode);
+            Assert.Equal(" || ':Or:no detail' || ", logger.LogError("Service", "Send", bare));
+            logger.LogFatal("Service", "Send", bare);
+            Assert.Contains("Service -> Send() : ", Logged("FATAL"));
         }
     }
 }
