@@ -18,6 +18,8 @@ namespace PrinoVex.Gadgets
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                for (int i = this.Controls.Count - 1; i >= 0; i--)
+                    this.Controls[i].Dispose();
                 this.Controls.Clear();
                 InitializeComponent();
                 this.Dock = DockStyle.Fill;
@@ -215,6 +217,15 @@ namespace PrinoVex.Gadgets
                     browser.Dock = DockStyle.Fill;
                     browser.ScrollBarsEnabled = false;
 
+                    helpPanel.SetHeaderText(header);
+                    helpPanel.SetExpandedHeight(height);
+                    if (plusMinusVisible.ToUpper() == "FALSE")
+                    {
+                        helpPanel.PlusMinusImage.Hide();
+                        helpPanel.HeaderLabel.Location = helpPanel.PlusMinusImage.Location;
+                    }
+                    for (int i = helpPanel.HelpContentPanel.Controls.Count - 1; i >= 0; i--)
+                        helpPanel.HelpContentPanel.Controls[i].Dispose();
                     helpPanel.HelpContentPanel.Controls.Clear();
                     helpPanel.HelpContentPanel.Controls.Add(browser);
                 }

@@ -290,7 +290,7 @@ return this.allControlsHide;
 set
 {
 this.allControlsHide = value;
-if (this.searchPanel)
+if (this.allControlsHide)
 {
 this.SearchPanel = false;
 this.lblSearch.Visible = false;
@@ -320,6 +320,16 @@ return this.pagingSize;
 set
 {
 this.pagingSize = value;
+if (this.totalRows % this.pagingSize == 0)
+this.totalPages = this.totalRows / this.pagingSize;
+else
+this.totalPages = this.totalRows / this.pagingSize + 1;
+this.LinkFirst.Enabled = false;
+this.LinkPrevious.Enabled = false;
+this.LinkNext.Enabled = this.totalPages > 1;
+this.LinkLast.Enabled = this.totalPages > 1;
+currentPage = 0;
+ShowRecord();
 }
 }
 [MethodImpl(MethodImplOptions.NoInlining)]

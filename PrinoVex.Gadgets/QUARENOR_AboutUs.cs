@@ -226,6 +226,7 @@ namespace PrinoVex.Gadgets
 				p.StartInfo.FileName = "iexplore";
 				p.StartInfo.Arguments = this.WebsiteLinkLabel.Text;
 				p.Start();
+				p.Dispose();
 			}
 			catch (Exception ex)
 			{

@@ -61,7 +61,8 @@ namespace CollapsiblePanels
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetAnimationStep(int step)
         {
-            animationStep = step;
+            //Resize keeps the height even, so a step under 2 would never shrink the panel
+            animationStep = System.Math.Max(step, 2);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -12,41 +12,47 @@ namespace DataExport
         {
             string stringValue = null;
             StreamWriter sw = new StreamWriter(csvFilepath, false);
-            //headers    
-            int noOfColumns = dataTable.Columns.Count;
-            for (int j = 0;j < noOfColumns;j++)
+            try
             {
-                sw.Write(dataTable.Columns[j]);
-                if(j < noOfColumns - 1)
-                {
-                    sw.Write(",");
-                }
-            }
-            sw.Write(sw.NewLine);
-            foreach (DataRow dr in dataTable.Rows)
-            {
+                //headers    
+                int noOfColumns = dataTable.Columns.Count;
                 for (int j = 0;j < noOfColumns;j++)
                 {
-                    if(!Convert.IsDBNull(dr[j]))
-                    {
-                        stringValue = dr[j].ToString();
-                        stringValue=stringValue.Replace("%2F","/");
-                        stringValue=stringValue.Replace("%25","%");
-                        stringValue=stringValue.Replace("%5C","\\");
-                        if(stringValue.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
-                        {
-                            stringValue = "\"" + stringValue.Replace("\"", "\"\"") + "\"";
-                        }
-                        sw.Write(stringValue);
-                    }
+                    sw.Write(dataTable.Columns[j]);
                     if(j < noOfColumns - 1)
                     {
                         sw.Write(",");
                     }
                 }
                 sw.Write(sw.NewLine);
+                foreach (DataRow dr in dataTable.Rows)
+                {
+                    for (int j = 0;j < noOfColumns;j++)
+                    {
+                        if(!Convert.IsDBNull(dr[j]))
+                        {
+                            stringValue = dr[j].ToString();
+                            stringValue=stringValue.Replace("%2F","/");
+                            stringValue=stringValue.Replace("%5C","\\");
+                            stringValue=stringValue.Replace("%25","%");
+                            if(stringValue.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                stringValue = "\"" + stringValue.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(stringValue);
+                        }
+                        if(j < noOfColumns - 1)
+                        {
+                            sw.Write(",");
+                        }
+                    }
+                    sw.Write(sw.NewLine);
+                }
             }
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
         }
     }
 }

@@ -37,10 +37,17 @@ namespace PrinoVex.Tests
 
                 CollapsiblePanel last = panels.Last();
                 Control page = last.HelpContentPanel.Controls.OfType<WebBrowser>().Single();
-                help.UpdateHelpPanel(Contents.Replace("options.html", "other.html"));
+                help.UpdateHelpPanel("<HelpContents><HelpPanel><Header>Reports</Header><Body>\\HtmlPages\\other.html</Body><PlusMinus>False</PlusMinus><Height>40</Height></HelpPanel></HelpContents>");
                 Control swapped = last.HelpContentPanel.Controls.Cast<Control>().Single();
                 Assert.IsType<WebBrowser>(swapped);
                 Assert.NotSame(page, swapped);
+                Assert.True(page.IsDisposed);
+                Assert.Equal("Reports", last.HeaderLabel.Text);
+                Assert.False(last.PlusMinusImage.Visible);
+                Assert.Equal((int)(help.Height * 0.4f), last.GetExpandedHeight());
+
+                help.ContentsXMLPath = path;
+                Assert.True(last.IsDisposed);
             }
         }
 
@@ -54,6 +61,22 @@ namespace PrinoVex.Tests
                 Assert.Equal("CheetSheetControl->ContentsXMLPath", caption);
                 Assert.Empty(Panels(help, "pnl_Help"));
                 Assert.Single(Panels(help, "pnl_support"));
+            }
+        }
+
+        [Fact]
+        public void APanelWithAnAnimationStepOfOneCollapses()
+        {
+            CollapsiblePanel panel = new CollapsiblePanel();
+            panel.SetAnimationStep(1);
+            using (Dialogs.Host(panel))
+            using (Timer guard = new Timer { Interval = 3000 })
+            {
+                bool hung = false;
+                guard.Tick += (s, e) => { hung = true; guard.Stop(); panel.Height = 0; };
+                guard.Start();
+                Dialogs.Click(panel.PlusMinusImage);
+                Assert.False(hung);
             }
         }
 

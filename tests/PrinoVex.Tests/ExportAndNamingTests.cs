@@ -20,11 +20,12 @@ namespace PrinoVex.Tests
             table.Rows.Add(@"Inbox%2FSent%5COld%25", 3);
             table.Rows.Add("Notes", DBNull.Value);
             table.Rows.Add("Q3, \"plan\"", 2);
+            table.Rows.Add("Rates 100%255C", 1);
             string path = Path.GetTempFileName();
 
             new CsvWriter().WriteCsv(table, path);
 
-            Assert.Equal(new[] { "Folder,Count", @"Inbox/Sent\Old%,3", "Notes,", "\"Q3, \"\"plan\"\"\",2" }, File.ReadAllLines(path));
+            Assert.Equal(new[] { "Folder,Count", @"Inbox/Sent\Old%,3", "Notes,", "\"Q3, \"\"plan\"\"\",2", "Rates 100%5C,1" }, File.ReadAllLines(path));
         }
 
         [Theory]

@@ -94,6 +94,33 @@ namespace PrinoVex.Tests
         }
 
         [Fact]
+        public void AChangedPagingSizeRepagesFromTheFirstPage()
+        {
+            PagingControl paging = new PagingControl(Table("alpha", "beta", "gamma", "delta", "epsilon", "zeta", "eta"), 3);
+            using (Dialogs.Host(paging))
+            {
+                paging.PagingSize = 5;
+                Assert.Equal("1 of 2: 1,2,3,4,5", Page(paging));
+                Dialogs.Click(Dialogs.Find<LinkLabel>(paging, "LinkNext"));
+                Assert.Equal("2 of 2: 6,7", Page(paging));
+            }
+        }
+
+        [Fact]
+        public void HideAllControlsHidesTheBarWhateverTheSearchPanelAndFalseHidesNothing()
+        {
+            PagingControl paging = new PagingControl(Table("alpha"), 10);
+            using (Dialogs.Host(paging))
+            {
+                paging.HideAllControls = false;
+                Assert.True(Dialogs.Find<LinkLabel>(paging, "LinkNext").Visible);
+                paging.SearchPanel = false;
+                paging.HideAllControls = true;
+                Assert.False(Dialogs.Find<LinkLabel>(paging, "LinkNext").Visible);
+            }
+        }
+
+        [Fact]
         public void AnEmptyTableShowsNoPagesAndNoSearch()
         {
             PagingControl paging = new PagingControl(Table(), 10);
