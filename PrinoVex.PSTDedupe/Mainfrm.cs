@@ -198,9 +198,9 @@ namespace PrinoVex.Migration.Dedupe
                     lstPasswrdPST[dgvRow.Cells["colPstFile"].Value.ToString()] = strPassword;
             }
             m_strmwrFile = new StreamWriter(Path.Combine(strDestFolder, "DuplicateItems.csv"));
-            m_strmFinalRpt = new StreamWriter(Path.Combine(strDestFolder, "FinalReport.csv"));
             try
             {
+                m_strmFinalRpt = new StreamWriter(Path.Combine(strDestFolder, "FinalReport.csv"));
                 m_strmwrFile.WriteLine("PST File,Folder,Subject,Sender");
                 m_strmFinalRpt.WriteLine("Source PST,New PST,Duplicates,Items");
                 foreach (DataGridViewRow dgvRow in dgvPstFiles.Rows)
@@ -222,7 +222,7 @@ namespace PrinoVex.Migration.Dedupe
             finally
             {
                 m_strmwrFile.Close();
-                m_strmFinalRpt.Close();
+                m_strmFinalRpt?.Close();
             }
         }
     }

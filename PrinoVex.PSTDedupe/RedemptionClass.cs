@@ -137,11 +137,14 @@ namespace PrinoVex.Migration.Dedupe
                 Application.DoEvents();
                 m_SourceStore.IPMRootFolder.Save();
                 GC.Collect();
-                m_SourceSession.Logoff();
             }
             catch (Exception erEx)
             {
                 m_objLog4Net.Error("RedemptionClass class (RemoveDuplicates)" + erEx.Message);
+            }
+            finally
+            {
+                if (m_SourceStore != null) m_SourceSession.Logoff();
             }
         }
 
@@ -303,6 +306,7 @@ namespace PrinoVex.Migration.Dedupe
             catch (Exception erEx)
             {
                 m_objLog4Net.Error("RedemptionClass class (copyMail)" + erEx.Message);
+                throw;
             }
         }
 
@@ -352,8 +356,9 @@ namespace PrinoVex.Migration.Dedupe
                             continue;
                         }
                     }
-                    catch (Exception)
+                    catch (Exception erEx)
                     {
+                        m_objLog4Net.Error("RedemptionClass class (mergePSTExec)" + erEx.Message);
                     }
                     if (m_blDemo && i >= 15)
                     { break; }
@@ -640,8 +645,8 @@ namespace PrinoVex.Migration.Dedupe
                     if (tempFolder == null)
                     {
                         string sFolderName = arName[i].Replace("%2F", "/");
-                        sFolderName = sFolderName.Replace("%25", "%");
                         sFolderName = sFolderName.Replace("%5C", "\\");
+                        sFolderName = sFolderName.Replace("%25", "%");
                         Application.DoEvents();
                         switch (iFolderType)
                         {
@@ -783,7 +788,7 @@ namespace PrinoVex.Migration.Dedupe
         {
             Application.DoEvents();
             MD5 md5 = System.Security.Cryptography.MD5.Create();
-            byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
+            byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input);
             byte[] hash = md5.ComputeHash(inputBytes);
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < hash.Length; i++)
@@ -897,9 +902,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFldrname.Contains(","))
                         { sFldrname = sFldrname.Replace(',', '_'); }
-                        if (rdoDistList.Subject.Contains(","))
+                        if (rdoDistList.Subject != null && rdoDistList.Subject.Contains(","))
                         { rdoDistList.Subject = rdoDistList.Subject.Replace(',', '_'); }
-                        if (rdoDistList.SenderEmailAddress.Contains(","))
+                        if (rdoDistList.SenderEmailAddress != null && rdoDistList.SenderEmailAddress.Contains(","))
                         { rdoDistList.SenderEmailAddress = rdoDistList.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFldrname + "," + rdoDistList.Subject + "," + rdoDistList.SenderEmailAddress);
@@ -1077,9 +1082,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (objNoteItem.Subject.Contains(","))
+                        if (objNoteItem.Subject != null && objNoteItem.Subject.Contains(","))
                         { objNoteItem.Subject = objNoteItem.Subject.Replace(',', '_'); }
-                        if (objNoteItem.SenderEmailAddress.Contains(","))
+                        if (objNoteItem.SenderEmailAddress != null && objNoteItem.SenderEmailAddress.Contains(","))
                         { objNoteItem.SenderEmailAddress = objNoteItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objNoteItem.Subject + "," + objNoteItem.SenderEmailAddress);
@@ -1186,9 +1191,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (objJournalItem.Subject.Contains(","))
+                        if (objJournalItem.Subject != null && objJournalItem.Subject.Contains(","))
                         { objJournalItem.Subject = objJournalItem.Subject.Replace(',', '_'); }
-                        if (objJournalItem.SenderEmailAddress.Contains(","))
+                        if (objJournalItem.SenderEmailAddress != null && objJournalItem.SenderEmailAddress.Contains(","))
                         { objJournalItem.SenderEmailAddress = objJournalItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objJournalItem.Subject + "," + objJournalItem.SenderEmailAddress);
@@ -1295,9 +1300,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (objCalenderItem.Subject.Contains(","))
+                        if (objCalenderItem.Subject != null && objCalenderItem.Subject.Contains(","))
                         { objCalenderItem.Subject = objCalenderItem.Subject.Replace(',', '_'); }
-                        if (objCalenderItem.SenderEmailAddress.Contains(","))
+                        if (objCalenderItem.SenderEmailAddress != null && objCalenderItem.SenderEmailAddress.Contains(","))
                         { objCalenderItem.SenderEmailAddress = objCalenderItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objCalenderItem.Subject + "," + objCalenderItem.SenderEmailAddress);
@@ -1424,9 +1429,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (rdoTask.Subject.Contains(","))
+                        if (rdoTask.Subject != null && rdoTask.Subject.Contains(","))
                         { rdoTask.Subject = rdoTask.Subject.Replace(',', '_'); }
-                        if (rdoTask.SenderEmailAddress.Contains(","))
+                        if (rdoTask.SenderEmailAddress != null && rdoTask.SenderEmailAddress.Contains(","))
                         { rdoTask.SenderEmailAddress = rdoTask.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + rdoTask.Subject + "," + rdoTask.SenderEmailAddress);
@@ -1546,9 +1551,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (rdoContact.Subject.Contains(","))
+                        if (rdoContact.Subject != null && rdoContact.Subject.Contains(","))
                         { rdoContact.Subject = rdoContact.Subject.Replace(',', '_'); }
-                        if (rdoContact.SenderEmailAddress.Contains(","))
+                        if (rdoContact.SenderEmailAddress != null && rdoContact.SenderEmailAddress.Contains(","))
                         { rdoContact.SenderEmailAddress = rdoContact.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + rdoContact.Subject + "," + rdoContact.SenderEmailAddress);
@@ -1657,8 +1662,8 @@ namespace PrinoVex.Migration.Dedupe
                     sItemKey = sItemKey + "," + createMD5Hash(sBody.Replace(" ", string.Empty));
                 }
                 i = 0;
-                m_objLog4Net.Error("Folderpath" + sFolderPath);
-                m_objLog4Net.Error("Mails" + sItemKey);
+                m_objLog4Net.Debug("Folderpath" + sFolderPath);
+                m_objLog4Net.Debug("Mails" + sItemKey);
                 string sDuplicateStr = sItemKey;
                 sItemKey = sItemKey.Replace("'", "''");
                 DataRow[] foundRows;
@@ -1680,6 +1685,7 @@ namespace PrinoVex.Migration.Dedupe
                         RDOMail pItem = rdoFolder.Items.Add(rdoFolder.DefaultItemType);
                         pItem.Import(dest, rdoSaveAsType.olMSG);
                         pItem.Save();
+                        i = 1;
                     }
                     else
                     {
@@ -1692,6 +1698,7 @@ namespace PrinoVex.Migration.Dedupe
                                 RDOMail pItem = rdoFolder.Items.Add(rdoFolder.DefaultItemType);
                                 pItem.Import(dest, rdoSaveAsType.olMSG);
                                 pItem.Save();
+                                i = 1;
                             }
                             catch (Exception)
                             {
@@ -1709,9 +1716,9 @@ namespace PrinoVex.Migration.Dedupe
                         { m_strSourcePstPath = m_strSourcePstPath.Replace(',', '_'); }
                         if (sFolderPath.Contains(","))
                         { sFolderPath = sFolderPath.Replace(',', '_'); }
-                        if (objEmailItem.Subject.Contains(","))
+                        if (objEmailItem.Subject != null && objEmailItem.Subject.Contains(","))
                         { objEmailItem.Subject = objEmailItem.Subject.Replace(',', '_'); }
-                        if (objEmailItem.SenderEmailAddress.Contains(","))
+                        if (objEmailItem.SenderEmailAddress != null && objEmailItem.SenderEmailAddress.Contains(","))
                         { objEmailItem.SenderEmailAddress = objEmailItem.SenderEmailAddress.Replace(',', '_'); }
                         #endregion
                         Mainfrm.m_strmwrFile.WriteLine(m_strSourcePstPath + "," + sFolderPath + "," + objEmailItem.Subject + "," + objEmailItem.SenderEmailAddress);

@@ -3,6 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using log4net.Appender;
+using log4net.Config;
+using log4net.Core;
 using PrinoVex.Migration.Dedupe;
 using Xunit;
 
@@ -11,6 +14,12 @@ namespace PrinoVex.Tests
     // Runs the dedupe job through Mainfrm as a user drives it, on stand-in stores (XML files, see stubs/Redemption).
     public class DedupeTests : IDisposable
     {
+        // The build makes MSG beside PrinoVexPSTDedupe.exe; RedemptionClass imports IPM.Document mails through it.
+        static DedupeTests()
+        {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "MSG"));
+        }
+
         private readonly string source = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dedupe-src-" + Guid.NewGuid())).FullName;
         private readonly string output = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dedupe-out-" + Guid.NewGuid())).FullName;
 
@@ -74,6 +83,8 @@ namespace PrinoVex.Tests
                 Folder("Inbox", 0, Folder("Projects", 0, mail, mail)) + Folder("Contacts", 2, Contact, Contact) + Folder("Tasks", 3, Folder("Work", 3, Task)));
             Func<string[]> sourceItems = () => XDocument.Load(pst).Descendants("item").Select(i => i.ToString()).ToArray();
             string[] before = sourceItems();
+            MemoryAppender log = new MemoryAppender();
+            BasicConfigurator.Configure(log);
 
             DataGridView grid = Start(output, new[] { pst });
 
@@ -87,6 +98,7 @@ namespace PrinoVex.Tests
             Assert.Equal(new[] { "Source PST,New PST,Duplicates,Items", pst + "," + Path.Combine(output, "Outlook.pst") + ",2,3" }, Csv("FinalReport.csv"));
             Assert.Equal(2, grid.Rows[0].Cells["colDuplicates"].Value);
             Assert.Equal(3, grid.Rows[0].Cells["colItems"].Value);
+            Assert.DoesNotContain(log.GetEvents(), e => e.Level >= Level.Error);
         }
 
         [Theory]
@@ -126,6 +138,10 @@ namespace PrinoVex.Tests
             "<item MessageClass='IPM.StickyNote' Subject='Call Bob' ReceivedTime='2024-05-03T10:00:20' Body='b'/>", 1)]
         [InlineData(0, "<item MessageClass='IPM.Note' Subject='Budget' ReceivedTime='2024-05-01T09:30:15' Body='See attached'/>",
             "<item MessageClass='IPM.Note' Subject='Budget' ReceivedTime='2024-05-01T09:30:15' Body='See the attachment'/>", 0)]
+        [InlineData(0, "<item MessageClass='IPM.Note' Subject='Menu' ReceivedTime='2024-05-01T09:30:15' Body='Café au lait'/>",
+            "<item MessageClass='IPM.Note' Subject='Menu' ReceivedTime='2024-05-01T09:30:15' Body='Cafè au lait'/>", 0)]
+        [InlineData(0, "<item MessageClass='IPM.Document' Subject='Scan 1' ReceivedTime='2024-05-01T09:30:15' Body='scan'/>",
+            "<item MessageClass='IPM.Document' Subject='Scan 2' ReceivedTime='2024-05-01T09:30:15' Body='scan'/>", 0)]
         [InlineData(2, "<item MessageClass='IPM.Contact' FullName='Bob Stone' Email1Address='bob@example.com' FileAs='Stone, Bob'/>",
             "<item MessageClass='IPM.Contact' FullName='Bob Stone' Email1Address='bob@example.org' FileAs='Stone, Bob'/>", 0)]
         [InlineData(2, "<item MessageClass='IPM.DistList' DLName='Team'><member Name='Ann' Address='ann@example.com'/></item>",
@@ -139,6 +155,7 @@ namespace PrinoVex.Tests
             DataGridView grid = Start(output, new[] { pst });
 
             Assert.Equal(duplicates, grid.Rows[0].Cells["colDuplicates"].Value);
+            Assert.Equal(2 - duplicates, grid.Rows[0].Cells["colItems"].Value);
             Assert.Equal(2 - duplicates, Contents("Outlook.pst").Length);
         }
 
@@ -146,12 +163,12 @@ namespace PrinoVex.Tests
         public void OtherMessageClassesAreCopiedThroughAMessageFileIntoFoldersOfTheSameName()
         {
             string post = "<item MessageClass='IPM.Post' Subject='Launch plan' SenderEmailAddress='ann@example.com'><attachment FileName='plan.doc'/></item>";
-            string pst = Store("Outlook.pst", Folder("Plans/Q1\\Q2 100%", 0, post));
+            string pst = Store("Outlook.pst", Folder("Plans/Q1\\Q2 100% %5C", 0, post));
 
             Start(output, new[] { pst });
 
             XElement copy = XDocument.Load(Path.Combine(output, "Outlook.pst")).Descendants("item").Single();
-            Assert.Equal("Plans/Q1\\Q2 100%", (string)copy.Parent.Attribute("name"));
+            Assert.Equal("Plans/Q1\\Q2 100% %5C", (string)copy.Parent.Attribute("name"));
             Assert.Equal("Top of Personal Folders", (string)copy.Parent.Parent.Attribute("name"));
             Assert.Equal(new[] { "IPM.Post", "Launch plan", "plan.doc" },
                 new[] { (string)copy.Attribute("MessageClass"), (string)copy.Attribute("Subject"), (string)copy.Element("attachment").Attribute("FileName") });
@@ -193,6 +210,16 @@ namespace PrinoVex.Tests
 
             Assert.Equal(16, Contents("Outlook.pst").Length);
             Assert.Equal(16, grid.Rows[0].Cells["colItems"].Value);
+        }
+
+        [Fact]
+        public void AFinalReportThatCannotBeOpenedLeavesNoDuplicatesFileOpen()
+        {
+            string pst = Store("Outlook.pst", Folder("Inbox", 0, Mail));
+            Directory.CreateDirectory(Path.Combine(output, "FinalReport.csv"));
+
+            Assert.ThrowsAny<Exception>(() => Start(output, new[] { pst }));
+            Assert.Null(Mainfrm.m_strmwrFile.BaseStream);
         }
 
         [Fact]
